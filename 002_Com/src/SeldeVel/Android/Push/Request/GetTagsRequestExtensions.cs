@@ -1,0 +1,8 @@
+using Com.Seldevel.Android.Push.Request;
+
+namespace Com.Seldevel.Android.Push.Request
+{
+	public partial class GetTagsRequest
+	{
+	}
+}
