@@ -30,7 +30,10 @@ namespace PelvaVan.Core
 
 		private static APIClient _instance;
 
-		public const string RestServiceBaseAddress = "http://donations.example:1000/MobileService.svc/Rest/";
+		// Each address can be pointed elsewhere (the back-end replacement) by an environment variable.
+		public static readonly string RestServiceBaseAddress = Environment.GetEnvironmentVariable ("PELVAVAN_REST_BASE") ?? "http://donations.example:1000/MobileService.svc/Rest/";
+		public static readonly string LocationsAddress = Environment.GetEnvironmentVariable ("PELVAVAN_LOCATIONS_URL") ?? "https://files.example/locations.json";
+		public static readonly string InstagramMediaAddress = Environment.GetEnvironmentVariable ("PELVAVAN_INSTAGRAM_URL") ?? "https://api.instagram.com/v1/users/{0}/media/recent/?access_token={1}&count=50";
 
 		public APIClient()
 		{
@@ -610,7 +613,7 @@ namespace PelvaVan.Core
 			JResponse response = null;
 			try
 			{
-				response = await ProcessGetRequestAsyncFix<JResponse>("https://files.example/locations.json", "application/json");
+				response = await ProcessGetRequestAsyncFix<JResponse>(LocationsAddress, "application/json");
 				string strStatus = (response.Status != null && !string.IsNullOrEmpty(response.Status))?response.Status : "Failure";
 				if(strStatus.Equals("Success", StringComparison.InvariantCultureIgnoreCase))
 				{
@@ -666,7 +669,7 @@ namespace PelvaVan.Core
 		public async Task GetInstagramGallery()
 		{
 			try{
-				var requestUrl = string.Format("https://api.instagram.com/v1/users/{0}/media/recent/?access_token={1}&count=50",
+				var requestUrl = string.Format(InstagramMediaAddress,
                                                "INSTAGRAM_USER_ID", "INSTAGRAM_ACCESS_TOKEN");
 				var msg = await _client.GetAsync(requestUrl);
 				var jsonString = await msg.Content.ReadAsStringAsync();

@@ -53,7 +53,8 @@ namespace PelvaVan.Core
 
                 // The threading mode has to be set before any connection is opened, so this call
                 // stays ahead of the SQLiteConnection constructor.
-                SQLite.SQLite3.Config(SQLite.SQLite3.ConfigOption.Serialized);
+                SQLitePCL.raw.SetProvider(new SQLitePCL.SQLite3Provider_e_sqlite3());
+                SQLitePCL.raw.sqlite3_config(SQLitePCL.raw.SQLITE_CONFIG_SERIALIZED);
 
 				conn = new SQLiteConnection (Util.DBPath, false);
 			} 

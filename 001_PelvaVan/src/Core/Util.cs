@@ -64,7 +64,7 @@ namespace PelvaVan.Core
 
 		public static void AutoMapperCreate ()
 		{
-			Mapper.CreateMap<Project, CartProject> ();
+			Mapper.Initialize (cfg => cfg.CreateMap<Project, CartProject> ());
 		}
 
 		public static CartProject MapperToCart (Project project)
