@@ -46,7 +46,7 @@ namespace PelvaVan.Android
             {
                 #region "Setup"
 
-                _drawerLayout = FindViewById<DrawerLayout>(Resource.Id.drawerLayout);
+                _drawerLayout = FindViewById<DrawerLayout>(Resource.Id.drawer_layout);
                 lstLeftMenu = FindViewById<ListView>(Resource.Id.lst_items);
                 txtHeader = FindViewById<TextView>(Resource.Id.txtHeader);
                 imgMenu = FindViewById<ImageView>(Resource.Id.imgMenu);

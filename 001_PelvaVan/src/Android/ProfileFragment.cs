@@ -65,7 +65,7 @@ namespace PelvaVan.Android
 
 				// These header views belong to the hosting activity, not to this fragment's
 				// layout, so they exist only while attached to an activity that has them.
-				txtEdit = Activity.FindViewById<TextView> (Resource.Id.txtRight);
+				txtEdit = Activity.FindViewById<TextView> (Resource.Id.txtEdit);
 				txtCancel = Activity.FindViewById<TextView> (Resource.Id.txtLeft);
 				imgMenu = Activity.FindViewById<ImageView> (Resource.Id.imgMenu);
 

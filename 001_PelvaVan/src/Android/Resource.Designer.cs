@@ -599,6 +599,48 @@ namespace PelvaVan.Android {
 			// aapt resource value: 0x7f08003f
 			public const int yellowview = 2131230783;
 			
+			// aapt resource value: 0x7f08005f
+			public const int background = 2131230815;
+			
+			// aapt resource value: 0x7f080060
+			public const int bullet = 2131230816;
+			
+			// aapt resource value: 0x7f080061
+			public const int colorHint = 2131230817;
+			
+			// aapt resource value: 0x7f080062
+			public const int color_orange = 2131230818;
+			
+			// aapt resource value: 0x7f080063
+			public const int country_color = 2131230819;
+			
+			// aapt resource value: 0x7f080064
+			public const int dark_orange = 2131230820;
+			
+			// aapt resource value: 0x7f080065
+			public const int selectedBullet = 2131230821;
+			
+			// aapt resource value: 0x7f080066
+			public const int textGray = 2131230822;
+			
+			// aapt resource value: 0x7f080067
+			public const int textOrange = 2131230823;
+			
+			// aapt resource value: 0x7f080068
+			public const int text_ok_color = 2131230824;
+			
+			// aapt resource value: 0x7f080069
+			public const int text_tab_color = 2131230825;
+			
+			// aapt resource value: 0x7f08006a
+			public const int text_white_color = 2131230826;
+			
+			// aapt resource value: 0x7f08006b
+			public const int textcolor = 2131230827;
+			
+			// aapt resource value: 0x7f08006c
+			public const int xml_theme_color = 2131230828;
+			
 			static Color() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -641,6 +683,12 @@ namespace PelvaVan.Android {
 			
 			// aapt resource value: 0x7f0a0008
 			public const int textSize25 = 2131361800;
+			
+			// aapt resource value: 0x7f0a000b
+			public const int txt_titleMedium = 2131361803;
+			
+			// aapt resource value: 0x7f0a000c
+			public const int txt_titleSmall = 2131361804;
 			
 			static Dimension() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -1062,6 +1110,93 @@ namespace PelvaVan.Android {
 			
 			// aapt resource value: 0x7f020088
 			public const int unchecked_radiobutton = 2130837640;
+			
+			// aapt resource value: 0x7f020089
+			public const int Background = 2130837641;
+			
+			// aapt resource value: 0x7f02008a
+			public const int ar = 2130837642;
+			
+			// aapt resource value: 0x7f02008b
+			public const int back = 2130837643;
+			
+			// aapt resource value: 0x7f02008c
+			public const int back_btn = 2130837644;
+			
+			// aapt resource value: 0x7f02008d
+			public const int bg_home_item1 = 2130837645;
+			
+			// aapt resource value: 0x7f02008e
+			public const int bg_home_item2 = 2130837646;
+			
+			// aapt resource value: 0x7f02008f
+			public const int bg_splash = 2130837647;
+			
+			// aapt resource value: 0x7f020090
+			public const int bmf_check = 2130837648;
+			
+			// aapt resource value: 0x7f020091
+			public const int bmf_uncheck = 2130837649;
+			
+			// aapt resource value: 0x7f020092
+			public const int default_image = 2130837650;
+			
+			// aapt resource value: 0x7f020093
+			public const int donations = 2130837651;
+			
+			// aapt resource value: 0x7f020094
+			public const int icn_back = 2130837652;
+			
+			// aapt resource value: 0x7f020095
+			public const int iconBack = 2130837653;
+			
+			// aapt resource value: 0x7f020096
+			public const int k1 = 2130837654;
+			
+			// aapt resource value: 0x7f020097
+			public const int k2 = 2130837655;
+			
+			// aapt resource value: 0x7f020098
+			public const int login = 2130837656;
+			
+			// aapt resource value: 0x7f020099
+			public const int logout1 = 2130837657;
+			
+			// aapt resource value: 0x7f02009a
+			public const int noimage = 2130837658;
+			
+			// aapt resource value: 0x7f02009b
+			public const int photo = 2130837659;
+			
+			// aapt resource value: 0x7f02009c
+			public const int projects = 2130837660;
+			
+			// aapt resource value: 0x7f02009d
+			public const int sms_du_checked_box = 2130837661;
+			
+			// aapt resource value: 0x7f02009e
+			public const int sms_du_normal_box = 2130837662;
+			
+			// aapt resource value: 0x7f02009f
+			public const int sms_ooredoo_checked_box = 2130837663;
+			
+			// aapt resource value: 0x7f0200a0
+			public const int sms_ooredoo_normal_box = 2130837664;
+			
+			// aapt resource value: 0x7f0200a1
+			public const int tut1 = 2130837665;
+			
+			// aapt resource value: 0x7f0200a2
+			public const int tut1K = 2130837666;
+			
+			// aapt resource value: 0x7f0200a3
+			public const int tut2 = 2130837667;
+			
+			// aapt resource value: 0x7f0200a4
+			public const int tut3 = 2130837668;
+			
+			// aapt resource value: 0x7f0200a5
+			public const int tutorial = 2130837669;
 			
 			static Drawable() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -1523,6 +1658,174 @@ namespace PelvaVan.Android {
 			// aapt resource value: 0x7f0d000f
 			public const int wrap_content = 2131558415;
 			
+			// aapt resource value: 0x7f0d0097
+			public const int WebViewCenter = 2131558551;
+			
+			// aapt resource value: 0x7f0d0098
+			public const int awesomepager = 2131558552;
+			
+			// aapt resource value: 0x7f0d0099
+			public const int btnBuy = 2131558553;
+			
+			// aapt resource value: 0x7f0d009a
+			public const int btnDonate = 2131558554;
+			
+			// aapt resource value: 0x7f0d009b
+			public const int btnGalleryBack = 2131558555;
+			
+			// aapt resource value: 0x7f0d009c
+			public const int btnNewsBack = 2131558556;
+			
+			// aapt resource value: 0x7f0d009d
+			public const int btn_skip = 2131558557;
+			
+			// aapt resource value: 0x7f0d009e
+			public const int btn_submit = 2131558558;
+			
+			// aapt resource value: 0x7f0d009f
+			public const int edt_password = 2131558559;
+			
+			// aapt resource value: 0x7f0d00a0
+			public const int edt_username = 2131558560;
+			
+			// aapt resource value: 0x7f0d00a1
+			public const int grdView = 2131558561;
+			
+			// aapt resource value: 0x7f0d00a2
+			public const int imageView = 2131558562;
+			
+			// aapt resource value: 0x7f0d00a3
+			public const int imgCampaign = 2131558563;
+			
+			// aapt resource value: 0x7f0d00a4
+			public const int imgDonation = 2131558564;
+			
+			// aapt resource value: 0x7f0d00a5
+			public const int imgSearch = 2131558565;
+			
+			// aapt resource value: 0x7f0d00a6
+			public const int imgTopUpBalanceItemNavigation = 2131558566;
+			
+			// aapt resource value: 0x7f0d00a7
+			public const int imgTopUpBalanceItemTextNoti = 2131558567;
+			
+			// aapt resource value: 0x7f0d00a8
+			public const int img_backlist = 2131558568;
+			
+			// aapt resource value: 0x7f0d00a9
+			public const int img_mapview = 2131558569;
+			
+			// aapt resource value: 0x7f0d00aa
+			public const int img_news = 2131558570;
+			
+			// aapt resource value: 0x7f0d00ab
+			public const int indicator = 2131558571;
+			
+			// aapt resource value: 0x7f0d00ac
+			public const int layoutHedderMenu = 2131558572;
+			
+			// aapt resource value: 0x7f0d00ad
+			public const int lblPay = 2131558573;
+			
+			// aapt resource value: 0x7f0d00ae
+			public const int lblTotal = 2131558574;
+			
+			// aapt resource value: 0x7f0d00af
+			public const int linearProject = 2131558575;
+			
+			// aapt resource value: 0x7f0d00b0
+			public const int listMyProject = 2131558576;
+			
+			// aapt resource value: 0x7f0d00b1
+			public const int listview_gallery = 2131558577;
+			
+			// aapt resource value: 0x7f0d00b2
+			public const int listview_news = 2131558578;
+			
+			// aapt resource value: 0x7f0d00b3
+			public const int lnrGalleryBack = 2131558579;
+			
+			// aapt resource value: 0x7f0d00b4
+			public const int lnr_call = 2131558580;
+			
+			// aapt resource value: 0x7f0d00b5
+			public const int lnr_map = 2131558581;
+			
+			// aapt resource value: 0x7f0d00b6
+			public const int lnr_mapview = 2131558582;
+			
+			// aapt resource value: 0x7f0d00b7
+			public const int lst_items = 2131558583;
+			
+			// aapt resource value: 0x7f0d00b8
+			public const int rltMain = 2131558584;
+			
+			// aapt resource value: 0x7f0d00b9
+			public const int rltProject = 2131558585;
+			
+			// aapt resource value: 0x7f0d00ba
+			public const int srlParentGallery = 2131558586;
+			
+			// aapt resource value: 0x7f0d00bb
+			public const int srlParentNews = 2131558587;
+			
+			// aapt resource value: 0x7f0d00bc
+			public const int textText = 2131558588;
+			
+			// aapt resource value: 0x7f0d00bd
+			public const int tsn = 2131558589;
+			
+			// aapt resource value: 0x7f0d00be
+			public const int tvAmt = 2131558590;
+			
+			// aapt resource value: 0x7f0d00bf
+			public const int txtAboutUs = 2131558591;
+			
+			// aapt resource value: 0x7f0d00c0
+			public const int txtConfirmStatus = 2131558592;
+			
+			// aapt resource value: 0x7f0d00c1
+			public const int txtLeft = 2131558593;
+			
+			// aapt resource value: 0x7f0d00c2
+			public const int txtPrice = 2131558594;
+			
+			// aapt resource value: 0x7f0d00c3
+			public const int txtSelectPaymentType = 2131558595;
+			
+			// aapt resource value: 0x7f0d00c4
+			public const int txtSmsDetail = 2131558596;
+			
+			// aapt resource value: 0x7f0d00c5
+			public const int txtTitleAmt = 2131558597;
+			
+			// aapt resource value: 0x7f0d00c6
+			public const int txtTitleConfirm = 2131558598;
+			
+			// aapt resource value: 0x7f0d00c7
+			public const int txtTop = 2131558599;
+			
+			// aapt resource value: 0x7f0d00c8
+			public const int txt_address = 2131558600;
+			
+			// aapt resource value: 0x7f0d00c9
+			public const int txt_branchname = 2131558601;
+			
+			// aapt resource value: 0x7f0d00ca
+			public const int txt_createaccount = 2131558602;
+			
+			// aapt resource value: 0x7f0d00cb
+			public const int txt_description = 2131558603;
+			
+			// aapt resource value: 0x7f0d00cc
+			public const int txt_newsdate = 2131558604;
+			
+			// aapt resource value: 0x7f0d00cd
+			public const int txt_title = 2131558605;
+			
+			// aapt resource value: 0x7f0d00ce
+			public const int viewpagertab = 2131558606;
+			
 			static Id() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -1674,6 +1977,114 @@ namespace PelvaVan.Android {
 			
 			// aapt resource value: 0x7f030029
 			public const int TutorialLayout = 2130903081;
+			
+			// aapt resource value: 0x7f03002a
+			public const int AboutUsFragment = 2130903082;
+			
+			// aapt resource value: 0x7f03002b
+			public const int AdapterShake = 2130903083;
+			
+			// aapt resource value: 0x7f03002c
+			public const int AdapterThanks = 2130903084;
+			
+			// aapt resource value: 0x7f03002d
+			public const int CountryRow = 2130903085;
+			
+			// aapt resource value: 0x7f03002e
+			public const int CreateAccount = 2130903086;
+			
+			// aapt resource value: 0x7f03002f
+			public const int DonationFragment = 2130903087;
+			
+			// aapt resource value: 0x7f030030
+			public const int DonationHeader = 2130903088;
+			
+			// aapt resource value: 0x7f030031
+			public const int DonationList = 2130903089;
+			
+			// aapt resource value: 0x7f030032
+			public const int DonationRow = 2130903090;
+			
+			// aapt resource value: 0x7f030033
+			public const int DonationSectionItem = 2130903091;
+			
+			// aapt resource value: 0x7f030034
+			public const int EpayPage = 2130903092;
+			
+			// aapt resource value: 0x7f030035
+			public const int GalleryItem = 2130903093;
+			
+			// aapt resource value: 0x7f030036
+			public const int GalleryTabPage = 2130903094;
+			
+			// aapt resource value: 0x7f030037
+			public const int GeneralDonationItemLayout = 2130903095;
+			
+			// aapt resource value: 0x7f030038
+			public const int Home = 2130903096;
+			
+			// aapt resource value: 0x7f030039
+			public const int LocationList = 2130903097;
+			
+			// aapt resource value: 0x7f03003a
+			public const int Locations = 2130903098;
+			
+			// aapt resource value: 0x7f03003b
+			public const int Login = 2130903099;
+			
+			// aapt resource value: 0x7f03003c
+			public const int MainMenu = 2130903100;
+			
+			// aapt resource value: 0x7f03003d
+			public const int MediaDetails = 2130903101;
+			
+			// aapt resource value: 0x7f03003e
+			public const int Menu_Item = 2130903102;
+			
+			// aapt resource value: 0x7f03003f
+			public const int MyProjectDialog = 2130903103;
+			
+			// aapt resource value: 0x7f030040
+			public const int NewsList = 2130903104;
+			
+			// aapt resource value: 0x7f030041
+			public const int NewsListHeader = 2130903105;
+			
+			// aapt resource value: 0x7f030042
+			public const int PagerHome = 2130903106;
+			
+			// aapt resource value: 0x7f030043
+			public const int Project_Catalog_Item = 2130903107;
+			
+			// aapt resource value: 0x7f030044
+			public const int SMS = 2130903108;
+			
+			// aapt resource value: 0x7f030045
+			public const int SelectLanguaue = 2130903109;
+			
+			// aapt resource value: 0x7f030046
+			public const int ThanksActivity = 2130903110;
+			
+			// aapt resource value: 0x7f030047
+			public const int Tutorial = 2130903111;
+			
+			// aapt resource value: 0x7f030048
+			public const int home_listview = 2130903112;
+			
+			// aapt resource value: 0x7f030049
+			public const int home_pager_item = 2130903113;
+			
+			// aapt resource value: 0x7f03004a
+			public const int mastefragmentlayout = 2130903114;
+			
+			// aapt resource value: 0x7f03004b
+			public const int pager_fragment = 2130903115;
+			
+			// aapt resource value: 0x7f03004c
+			public const int shake_activity = 2130903116;
+			
+			// aapt resource value: 0x7f03004d
+			public const int social_listview = 2130903117;
 			
 			static Layout() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -2136,6 +2547,204 @@ namespace PelvaVan.Android {
 			
 			// aapt resource value: 0x7f07002b
 			public const int welcomeguest = 2131165227;
+			
+			// aapt resource value: 0x7f07008e
+			public const int CollectingPayment = 2131165326;
+			
+			// aapt resource value: 0x7f07008f
+			public const int GeneralDonation = 2131165327;
+			
+			// aapt resource value: 0x7f070090
+			public const int InterNetError = 2131165328;
+			
+			// aapt resource value: 0x7f070091
+			public const int Loading = 2131165329;
+			
+			// aapt resource value: 0x7f070092
+			public const int LoadingData = 2131165330;
+			
+			// aapt resource value: 0x7f070093
+			public const int MsgAccessDenied = 2131165331;
+			
+			// aapt resource value: 0x7f070094
+			public const int MsgCheckEmail = 2131165332;
+			
+			// aapt resource value: 0x7f070095
+			public const int MsgEnterAllFields = 2131165333;
+			
+			// aapt resource value: 0x7f070096
+			public const int MsgNoInternet = 2131165334;
+			
+			// aapt resource value: 0x7f070097
+			public const int MsgSar = 2131165335;
+			
+			// aapt resource value: 0x7f070098
+			public const int MsgWait = 2131165336;
+			
+			// aapt resource value: 0x7f070099
+			public const int NoData = 2131165337;
+			
+			// aapt resource value: 0x7f07009a
+			public const int NoInternernetConnection = 2131165338;
+			
+			// aapt resource value: 0x7f07009b
+			public const int amounts = 2131165339;
+			
+			// aapt resource value: 0x7f07009c
+			public const int cancel = 2131165340;
+			
+			// aapt resource value: 0x7f07009d
+			public const int checkout_txt_text = 2131165341;
+			
+			// aapt resource value: 0x7f07009e
+			public const int choose_la_city = 2131165342;
+			
+			// aapt resource value: 0x7f07009f
+			public const int dinar = 2131165343;
+			
+			// aapt resource value: 0x7f0700a0
+			public const int donationListTitle = 2131165344;
+			
+			// aapt resource value: 0x7f0700a1
+			public const int doyounot = 2131165345;
+			
+			// aapt resource value: 0x7f0700a2
+			public const int emptyMessage = 2131165346;
+			
+			// aapt resource value: 0x7f0700a3
+			public const int have = 2131165347;
+			
+			// aapt resource value: 0x7f0700a4
+			public const int incorrect_username_or_password = 2131165348;
+			
+			// aapt resource value: 0x7f0700a5
+			public const int itemtobaddailto = 2131165349;
+			
+			// aapt resource value: 0x7f0700a6
+			public const int kd = 2131165350;
+			
+			// aapt resource value: 0x7f0700a7
+			public const int lblPaymentStattus = 2131165351;
+			
+			// aapt resource value: 0x7f0700a8
+			public const int lbl_AboutUs = 2131165352;
+			
+			// aapt resource value: 0x7f0700a9
+			public const int lbl_Gallery = 2131165353;
+			
+			// aapt resource value: 0x7f0700aa
+			public const int lbl_Home = 2131165354;
+			
+			// aapt resource value: 0x7f0700ab
+			public const int lbl_Language = 2131165355;
+			
+			// aapt resource value: 0x7f0700ac
+			public const int lbl_Location = 2131165356;
+			
+			// aapt resource value: 0x7f0700ad
+			public const int lbl_LogIn = 2131165357;
+			
+			// aapt resource value: 0x7f0700ae
+			public const int lbl_LogOut = 2131165358;
+			
+			// aapt resource value: 0x7f0700af
+			public const int lbl_MyDonations = 2131165359;
+			
+			// aapt resource value: 0x7f0700b0
+			public const int lbl_News = 2131165360;
+			
+			// aapt resource value: 0x7f0700b1
+			public const int lbl_Profile = 2131165361;
+			
+			// aapt resource value: 0x7f0700b2
+			public const int lbl_Project = 2131165362;
+			
+			// aapt resource value: 0x7f0700b3
+			public const int lbl_Tutorial = 2131165363;
+			
+			// aapt resource value: 0x7f0700b4
+			public const int lbl_no = 2131165364;
+			
+			// aapt resource value: 0x7f0700b5
+			public const int lbl_yes = 2131165365;
+			
+			// aapt resource value: 0x7f0700b6
+			public const int loggingin = 2131165366;
+			
+			// aapt resource value: 0x7f0700b7
+			public const int msg_Loader = 2131165367;
+			
+			// aapt resource value: 0x7f0700b8
+			public const int msg_Logout = 2131165368;
+			
+			// aapt resource value: 0x7f0700b9
+			public const int msg_NoNet = 2131165369;
+			
+			// aapt resource value: 0x7f0700ba
+			public const int msg_shareNewPrefix = 2131165370;
+			
+			// aapt resource value: 0x7f0700bb
+			public const int msg_shareProjectPrefix = 2131165371;
+			
+			// aapt resource value: 0x7f0700bc
+			public const int msg_update_profile_not_success = 2131165372;
+			
+			// aapt resource value: 0x7f0700bd
+			public const int net_not_enable = 2131165373;
+			
+			// aapt resource value: 0x7f0700be
+			public const int network_not_available = 2131165374;
+			
+			// aapt resource value: 0x7f0700bf
+			public const int noInternetConnection = 2131165375;
+			
+			// aapt resource value: 0x7f0700c0
+			public const int no_internet_message = 2131165376;
+			
+			// aapt resource value: 0x7f0700c1
+			public const int ok = 2131165377;
+			
+			// aapt resource value: 0x7f0700c2
+			public const int okTitle = 2131165378;
+			
+			// aapt resource value: 0x7f0700c3
+			public const int payment = 2131165379;
+			
+			// aapt resource value: 0x7f0700c4
+			public const int paymentCancel = 2131165380;
+			
+			// aapt resource value: 0x7f0700c5
+			public const int pleasewait = 2131165381;
+			
+			// aapt resource value: 0x7f0700c6
+			public const int received_message = 2131165382;
+			
+			// aapt resource value: 0x7f0700c7
+			public const int register_error = 2131165383;
+			
+			// aapt resource value: 0x7f0700c8
+			public const int register_sucessfull = 2131165384;
+			
+			// aapt resource value: 0x7f0700c9
+			public const int serverSelectValidMessage = 2131165385;
+			
+			// aapt resource value: 0x7f0700ca
+			public const int sr = 2131165386;
+			
+			// aapt resource value: 0x7f0700cb
+			public const int txtAED = 2131165387;
+			
+			// aapt resource value: 0x7f0700cc
+			public const int txtCountryBtn = 2131165388;
+			
+			// aapt resource value: 0x7f0700cd
+			public const int unregister_error = 2131165389;
+			
+			// aapt resource value: 0x7f0700ce
+			public const int unregister_sucessfull = 2131165390;
+			
+			// aapt resource value: 0x7f0700cf
+			public const int usernameandpassworddon = 2131165391;
 			
 			static String() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
