@@ -428,7 +428,7 @@ namespace PelvaVan.Core
 		}
 		public int RemoveByCountry(int CountryId){
 			lock (conn) {
-				return conn.Delete<Country> (CountryId);
+				return conn.Table<Country> ().Delete (x => x.CountryID == CountryId);
 			}
 		}
 
@@ -463,7 +463,7 @@ namespace PelvaVan.Core
 		}
 		public int RemoveByDonationType(int DonationTypeId){
 			lock (conn) {
-				return conn.Delete<DonationType> (DonationTypeId);
+				return conn.Table<DonationType> ().Delete (x => x.ID == DonationTypeId);
 			}
 		}
 
@@ -497,7 +497,7 @@ namespace PelvaVan.Core
 		}
         public int RemoveByGeneralDonation(int Id){
 			lock (conn) {
-                return conn.Delete<GeneralDonation> (Id);
+                return conn.Table<GeneralDonation> ().Delete (x => x.ID == Id);
 			}
 		}
 
