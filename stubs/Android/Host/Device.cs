@@ -60,6 +60,8 @@ namespace Android.Host
         {
             App = app;
             Online = true;
+            // The app's home folder (Android's files dir) always exists on a device.
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Personal, Environment.SpecialFolderOption.DoNotVerify));
             Res = new AppResources(app);
             PackageName = ReadPackageName() ?? app.GetName().Name.ToLowerInvariant();
             Ui = new UiLoop();
