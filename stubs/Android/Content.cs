@@ -47,7 +47,7 @@ namespace Android.Content
         {
             switch (name)
             {
-                case SensorService: return global::Android.Hardware.SensorManager.Shared;
+                case SensorService: return Device.Need().Sensors;
                 case ConnectivityService: return new global::Android.Net.ConnectivityManager();
                 case InputMethodService: return new global::Android.Views.InputMethods.InputMethodManager();
                 default: return null;
@@ -204,7 +204,6 @@ namespace Android.Content
     /// app's home folder (Environment.SpecialFolder.Personal).</summary>
     sealed class SharedPreferences : ISharedPreferences
     {
-        static readonly Dictionary<string, SharedPreferences> open = new Dictionary<string, SharedPreferences>();
         readonly Dictionary<string, object> map = new Dictionary<string, object>();
         readonly string file;
 
@@ -229,12 +228,14 @@ namespace Android.Content
         {
             var dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "shared_prefs");
             var file = Path.Combine(dir, name + ".xml");
+            // One instance per file for the life of the device, as in an app process.
+            var open = Device.Need().Preferences;
             lock (open)
             {
-                SharedPreferences prefs;
+                object prefs;
                 if (!open.TryGetValue(file, out prefs))
                     open[file] = prefs = new SharedPreferences(file);
-                return prefs;
+                return (SharedPreferences)prefs;
             }
         }
 

@@ -36,7 +36,8 @@ namespace Android.Hardware
 
     public partial class SensorManager : Java.Lang.Object
     {
-        internal static readonly SensorManager Shared = new SensorManager();
+        internal SensorManager() { }
+
         readonly Sensor accelerometer = new Sensor(SensorType.Accelerometer);
         readonly List<ISensorEventListener> listeners = new List<ISensorEventListener>();
 

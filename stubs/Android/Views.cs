@@ -69,6 +69,7 @@ namespace Android.Views
         public IViewParent Parent { get { return ParentGroup; } }
         internal ViewGroup ParentGroup;
         internal int ListPosition;
+        internal string LayoutIdName;
         public Color? BackgroundColor { get; private set; }
         public int BackgroundResource { get; private set; }
         public int PaddingLeft { get; private set; }

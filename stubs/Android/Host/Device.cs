@@ -37,6 +37,8 @@ namespace Android.Host
         internal readonly List<string> Notes = new List<string>();
         internal readonly Application Application;
         internal readonly global::Android.Content.Res.Configuration Configuration = new global::Android.Content.Res.Configuration();
+        internal readonly global::Android.Hardware.SensorManager Sensors = new global::Android.Hardware.SensorManager();
+        internal readonly Dictionary<string, object> Preferences = new Dictionary<string, object>();
         internal readonly List<KeyValuePair<BroadcastReceiver, IntentFilter>> Receivers = new List<KeyValuePair<BroadcastReceiver, IntentFilter>>();
 
         public readonly List<Intent> SentIntents = new List<Intent>();
@@ -271,9 +273,9 @@ namespace Android.Host
                 case "offline": Online = false; return null;
                 case "online": Online = true; return null;
                 case "shake":
-                    Ui.Invoke(() => global::Android.Hardware.SensorManager.Shared.Feed(0, 0, 0));
+                    Ui.Invoke(() => Sensors.Feed(0, 0, 0));
                     System.Threading.Thread.Sleep(300);
-                    Ui.Invoke(() => global::Android.Hardware.SensorManager.Shared.Feed(30, 30, 30));
+                    Ui.Invoke(() => Sensors.Feed(30, 30, 30));
                     break;
                 default:
                     Ui.Invoke(() => message = ExecuteOnUi(verb, rest));
@@ -324,6 +326,8 @@ namespace Android.Host
                         var edit = Find(p[0], 0) as TextView;
                         if (edit == null)
                             return "no visible text field " + p[0];
+                        if (!edit.Enabled)
+                            return p[0] + " is not enabled";
                         edit.Text = p.Length > 1 ? p[1] : string.Empty;
                         return null;
                     }
@@ -374,7 +378,7 @@ namespace Android.Host
 
         View Find(string idName, int index)
         {
-            var matches = ScreenWriter.Visible(Surface()).Where(v => IdName(v.Id) == idName).ToList();
+            var matches = ScreenWriter.Visible(Surface()).Where(v => IdName(v) == idName).ToList();
             return index < matches.Count ? matches[index] : null;
         }
 
@@ -384,6 +388,10 @@ namespace Android.Host
                 return null;
             return Res.Name("Id", id);
         }
+
+        /// <summary>The view's id name; a view whose id the app replaced by a number keeps the
+        /// name its layout gave it.</summary>
+        internal string IdName(View view) { return IdName(view.Id) ?? view.LayoutIdName; }
 
         View Surface()
         {

@@ -105,6 +105,7 @@ namespace Android.Host
                 }
                 else
                     view.Id = device.Res.Id("Id", name, true);
+                view.LayoutIdName = device.IdName(view.Id);
             }
             var text = view as TextView;
             if (text != null)

@@ -79,7 +79,7 @@ namespace Android.Host
 
         string Describe(View v)
         {
-            var id = device.IdName(v.Id);
+            var id = device.IdName(v);
             string text = null;
             if (v is SwipeRefreshLayout)
                 text = id == null ? null : id + (((SwipeRefreshLayout)v).Refreshing ? " [refreshing]" : " [pull to refresh]");
@@ -116,6 +116,8 @@ namespace Android.Host
             }
             else if (id != null && v.HasClickListener)
                 text = id + " [tap]";
+            else if (id != null && v.BackgroundColor.HasValue)
+                text = id + " [background: " + v.BackgroundColor.Value + "]";
             if (text == null)
                 return null;
             if (!v.Enabled)
