@@ -17,7 +17,7 @@ using Android.Text;
 using System.Data;
 using System.Net.Http;
 using Android.Support.V4.View;
-using Square.Picasso;
+using Squareup.Picasso;
 using Android.Views.InputMethods;
 
 namespace PelvaVan.Android
