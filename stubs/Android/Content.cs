@@ -88,8 +88,6 @@ namespace Android.Content
 
         public IntentFilter(string action) { actions.Add(action); }
 
-        public void AddAction(string action) { actions.Add(action); }
-
         internal bool Matches(Intent intent) { return intent.Action != null && actions.Contains(intent.Action); }
     }
 
@@ -150,7 +148,6 @@ namespace Android.Content
 
         public Intent PutExtra(string name, string value) { Put(name, value); return this; }
         public Intent PutExtra(string name, int value) { Put(name, value); return this; }
-        public Intent PutExtra(string name, bool value) { Put(name, value); return this; }
 
         public bool HasExtra(string name) { return extras != null && extras.ContainsKey(name); }
 
@@ -163,8 +160,6 @@ namespace Android.Content
         public string GetStringExtra(string name) { return extras == null ? null : extras.GetString(name); }
 
         public int GetIntExtra(string name, int defaultValue) { return extras == null ? defaultValue : extras.GetInt(name, defaultValue); }
-
-        public bool GetBooleanExtra(string name, bool defaultValue) { return extras == null ? defaultValue : extras.GetBoolean(name, defaultValue); }
 
         /// <summary>"action data type {extras}" as the device prints an intent sent to another app.</summary>
         internal string Describe()
@@ -185,7 +180,6 @@ namespace Android.Content
         string GetString(string key, string defValue);
         bool GetBoolean(string key, bool defValue);
         int GetInt(string key, int defValue);
-        bool Contains(string key);
         ISharedPreferencesEditor Edit();
     }
 
@@ -194,8 +188,6 @@ namespace Android.Content
         ISharedPreferencesEditor PutString(string key, string value);
         ISharedPreferencesEditor PutBoolean(string key, bool value);
         ISharedPreferencesEditor PutInt(string key, int value);
-        ISharedPreferencesEditor Remove(string key);
-        ISharedPreferencesEditor Clear();
         bool Commit();
         void Apply();
     }
@@ -251,22 +243,14 @@ namespace Android.Content
         public string GetString(string key, string defValue) { return Read(key, defValue); }
         public bool GetBoolean(string key, bool defValue) { return Read(key, defValue); }
         public int GetInt(string key, int defValue) { return Read(key, defValue); }
-        public bool Contains(string key) { lock (map) return map.ContainsKey(key); }
         public ISharedPreferencesEditor Edit() { return new Editor(this); }
 
-        void Save(Dictionary<string, object> changes, bool clear)
+        void Save(Dictionary<string, object> changes)
         {
             lock (map)
             {
-                if (clear)
-                    map.Clear();
                 foreach (var c in changes)
-                {
-                    if (c.Value == null)
-                        map.Remove(c.Key);
-                    else
-                        map[c.Key] = c.Value;
-                }
+                    map[c.Key] = c.Value;
                 var root = new XElement("map");
                 foreach (var kv in map)
                 {
@@ -286,19 +270,16 @@ namespace Android.Content
         {
             readonly SharedPreferences prefs;
             readonly Dictionary<string, object> changes = new Dictionary<string, object>();
-            bool clear;
 
             public Editor(SharedPreferences prefs) { this.prefs = prefs; }
 
             public ISharedPreferencesEditor PutString(string key, string value) { changes[key] = value; return this; }
             public ISharedPreferencesEditor PutBoolean(string key, bool value) { changes[key] = value; return this; }
             public ISharedPreferencesEditor PutInt(string key, int value) { changes[key] = value; return this; }
-            public ISharedPreferencesEditor Remove(string key) { changes[key] = null; return this; }
-            public ISharedPreferencesEditor Clear() { clear = true; return this; }
 
             public bool Commit()
             {
-                prefs.Save(changes, clear);
+                prefs.Save(changes);
                 return true;
             }
 

@@ -61,14 +61,8 @@ namespace Java.Util
 {
     public class Locale : Java.Lang.Object
     {
-        static Locale current = new Locale("en");
         public Locale(string language) { Language = (language ?? string.Empty).ToLowerInvariant(); }
         public string Language { get; private set; }
-        public static Locale Default
-        {
-            get { return current; }
-            set { current = value; }
-        }
         public override string ToString() { return Language; }
     }
 }

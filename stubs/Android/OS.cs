@@ -16,8 +16,6 @@ namespace Android.OS
 
         public void Remove(string key) { map.Remove(key); }
 
-        public void PutString(string key, string value) { map[key] = value; }
-
         public string GetString(string key)
         {
             object v;
@@ -28,12 +26,6 @@ namespace Android.OS
         {
             object v;
             return map.TryGetValue(key, out v) && v is int ? (int)v : defaultValue;
-        }
-
-        public bool GetBoolean(string key, bool defaultValue)
-        {
-            object v;
-            return map.TryGetValue(key, out v) && v is bool ? (bool)v : defaultValue;
         }
 
         public override string ToString()

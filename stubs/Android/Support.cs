@@ -25,7 +25,6 @@ namespace Android.Support.V4.App
         public FragmentManager FragmentManager { get; internal set; }
         public View View { get; internal set; }
         public bool RetainInstance { get; set; }
-        public bool IsAdded { get { return Activity != null; } }
 
         public Resources Resources
         {

@@ -129,10 +129,6 @@ namespace Android.Views
         public ViewGroup(Context context, IAttributeSet attrs) : base(context, attrs) { }
         protected ViewGroup(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public int ChildCount { get { return Children.Count; } }
-
-        public View GetChildAt(int index) { return index >= 0 && index < Children.Count ? Children[index] : null; }
-
         public virtual void AddView(View child)
         {
             if (child.ParentGroup != null)

@@ -395,9 +395,6 @@ namespace Android.Widget
         internal override List<View> Headers { get { return headers; } }
         internal override List<View> Footers { get { return footers; } }
 
-        public int HeaderViewsCount { get { return headers.Count; } }
-        public int FooterViewsCount { get { return footers.Count; } }
-
         public void AddHeaderView(View v) { AddHeaderView(v, null, true); }
 
         public void AddHeaderView(View v, Java.Lang.Object data, bool isSelectable)

@@ -278,7 +278,15 @@ namespace Android.Host
                     Ui.Invoke(() => Sensors.Feed(30, 30, 30));
                     break;
                 default:
-                    Ui.Invoke(() => message = ExecuteOnUi(verb, rest));
+                    try
+                    {
+                        Ui.Invoke(() => message = ExecuteOnUi(verb, rest));
+                    }
+                    catch (Exception ex)
+                    {
+                        // What the app's handler threw: the app would stop here on Android.
+                        Ui.Crash(ex);
+                    }
                     break;
             }
             Ui.Settle(SettleTimeoutMs);
@@ -297,7 +305,7 @@ namespace Android.Host
                     {
                         if (args.Length == 0)
                             return "usage: tap <id> [n]";
-                        var view = Find(args[0], args.Length > 1 ? int.Parse(args[1]) : 0);
+                        var view = Find(args[0], args.Length > 1 ? Number(args[1]) : 0);
                         if (view == null)
                             return "no visible view " + rest;
                         if (!view.Enabled)
@@ -313,7 +321,7 @@ namespace Android.Host
                         var list = Find(args[0], 0) as AdapterView;
                         if (list == null)
                             return "no visible list " + args[0];
-                        int position = int.Parse(args[1]);
+                        int position = Number(args[1]);
                         var row = list.RowAt(position);
                         if (row == null)
                             return "no row " + position + " in " + args[0];
@@ -336,7 +344,7 @@ namespace Android.Host
                         var pager = Find(args[0], 0) as global::Android.Support.V4.View.ViewPager;
                         if (pager == null || args.Length < 2)
                             return "usage: page <pagerId> <index>";
-                        pager.SetCurrentItem(int.Parse(args[1]), true);
+                        pager.SetCurrentItem(Number(args[1]), true);
                         return null;
                     }
                 case "refresh":
@@ -361,6 +369,12 @@ namespace Android.Host
             }
         }
 
+        static int Number(string text)
+        {
+            int n;
+            return int.TryParse(text, out n) ? n : -1;
+        }
+
         void Back()
         {
             var top = Top;
@@ -379,7 +393,7 @@ namespace Android.Host
         View Find(string idName, int index)
         {
             var matches = ScreenWriter.Visible(Surface()).Where(v => IdName(v) == idName).ToList();
-            return index < matches.Count ? matches[index] : null;
+            return index >= 0 && index < matches.Count ? matches[index] : null;
         }
 
         internal string IdName(int id)

@@ -93,7 +93,7 @@ namespace Android.Host
             else if (v is DrawerLayout)
                 text = id == null ? null : id + ": drawer " + (((DrawerLayout)v).IsDrawerOpen(0) ? "open" : "closed");
             else if (v is WebView)
-                text = (id ?? "web") + " [web: " + ((WebView)v).Url + "]";
+                text = (id ?? "web") + " [web: " + ((WebView)v).Url + (((WebView)v).Title != null ? " \"" + ((WebView)v).Title + "\"" : "") + "]";
             else if (v is EditText)
             {
                 var e = (EditText)v;
