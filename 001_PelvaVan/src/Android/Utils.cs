@@ -40,6 +40,22 @@ namespace PelvaVan.Android
 		/// </summary>
 		public static string SelectType = string.Empty;
 
+		/// <summary>
+		/// The chosen language is applied again on each start of the app, before any screen
+		/// loads its texts (SplashActivity calls IsLogin first).
+		/// </summary>
+		static Utils ()
+		{
+			try
+			{
+				ApplyLanguage (GetLanguage ());
+			}
+			catch (Exception ex)
+			{
+				Console.WriteLine ("Utils->Utils->" + ex.Message);
+			}
+		}
+
 		private static ISharedPreferences Preferences
 		{
 			get { return Application.Context.GetSharedPreferences (Application.Context.PackageName, FileCreationMode.Private); }
@@ -59,14 +75,22 @@ namespace PelvaVan.Android
 				editor.PutString (key, language);
 				editor.Commit ();
 
-				Configuration config = new Configuration ();
-				config.Locale = new Locale (language);
-				Application.Context.Resources.UpdateConfiguration (config, Application.Context.Resources.DisplayMetrics);
+				ApplyLanguage (language);
 			}
 			catch (Exception ex)
 			{
 				Console.WriteLine ("Utils->SetLanguage->" + ex.Message);
 			}
+		}
+
+		/// <summary>
+		/// Switches the resources to the language.
+		/// </summary>
+		private static void ApplyLanguage (string language)
+		{
+			Configuration config = new Configuration ();
+			config.Locale = new Locale (language);
+			Application.Context.Resources.UpdateConfiguration (config, Application.Context.Resources.DisplayMetrics);
 		}
 
 		/// <summary>
