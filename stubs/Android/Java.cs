@@ -18,7 +18,7 @@ namespace Java.Lang
         public Exception(string message) : base(message) { }
     }
 
-    public class Integer : Object
+    public partial class Integer : Object
     {
         public static int ParseInt(string s)
         {
@@ -44,17 +44,6 @@ namespace Java.Lang
         public NumberFormatException(string message) : base(message) { }
     }
 
-    public interface ICharSequence
-    {
-        string ToString();
-    }
-
-    public sealed class String : Object, ICharSequence
-    {
-        readonly string value;
-        public String(string value) { this.value = value ?? string.Empty; }
-        public override string ToString() { return value; }
-    }
 }
 
 namespace Java.Util
@@ -69,11 +58,6 @@ namespace Java.Util
 
 namespace Android.Runtime
 {
-    public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1, TransferGlobalRef = 2 }
-
-    [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue | AttributeTargets.Property | AttributeTargets.Field)]
-    public sealed class GeneratedEnumAttribute : Attribute { }
-
     /// <summary>Runs the app's Resource.UpdateIdValues once, which gives the library resource
     /// classes the app's ids.</summary>
     public static class ResourceIdManager
