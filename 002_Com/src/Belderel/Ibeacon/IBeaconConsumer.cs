@@ -1,7 +1,6 @@
 using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
-using Java.Util;
 using Android.Content;
 
 namespace Com.Belderel.Ibeacon {

@@ -627,7 +627,7 @@ namespace Com.Solnetra.Support.V4.App {
             /// either is renamed without updating this string, Java calls to extend on managed
             /// implementations fail at run time.
             /// </summary>
-            [global::Android.Runtime.Register ("extend", "(Lcom/solnetra/support/v4/app/NotificationCompat$Builder;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;", "GetExtend_Lcom_solnetra_support_v4_app_NotificationCompat_Builder_Handler:Com.Solnetra.Support.V4.App.NotificationCompat/IExtenderInvoker, EltaTra")]
+            [global::Android.Runtime.Register ("extend", "(Lcom/solnetra/support/v4/app/NotificationCompat$Builder;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;", "GetExtend_Lcom_solnetra_support_v4_app_NotificationCompat_Builder_Handler:Com.Solnetra.Support.V4.App.NotificationCompat/IExtenderInvoker, SolnetraSDK")]
             global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder Extend (global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder p0);
         }
     }

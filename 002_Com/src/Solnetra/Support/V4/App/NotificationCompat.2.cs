@@ -3,11 +3,9 @@ using Android.Runtime;
 
 namespace Com.Solnetra.Support.V4.App {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat']"
-	[global::Android.Runtime.Register ("com/solnetra/support/v4/app/NotificationCompat", DoNotGenerateAcw=true)]
 	public partial class NotificationCompat : global::Java.Lang.Object {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']"
-		[global::Android.Runtime.Register ("com/solnetra/support/v4/app/NotificationCompat$Builder", DoNotGenerateAcw=true)]
 		public partial class Builder : global::Java.Lang.Object {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setContentInfo' and count(parameter)=1 and parameter[1][@type='java.lang.CharSequence']]"

@@ -438,7 +438,7 @@ namespace Com.Solnetra.Support.V4.App
 			
 		}
 
-		public partial class NotificationCompatImplApi20
+		public partial class NotificationCompatImplApi20 : NotificationCompatImplKitKat
 		{
 			internal static IntPtr java_class_handle;
 			/// <summary>

@@ -618,7 +618,6 @@ namespace Com.Solnetra.Support.V4.App {
 			static IntPtr id_bigPicture_Landroid_graphics_Bitmap_;
 			static Delegate cb_setBigContentTitle_Ljava_lang_CharSequence_;
 			static IntPtr id_setBigContentTitle_Ljava_lang_CharSequence_;
-			static Delegate cb_setSummaryText_Ljava_lang_CharSequence_;
 			static IntPtr id_setSummaryText_Ljava_lang_CharSequence_;
 		}
 	}

@@ -155,34 +155,6 @@ namespace Com.Solnetra.Support.V4.App {
 			static IntPtr id_setSortKey_Ljava_lang_String_;
 
 			static Delegate cb_setSound_Landroid_net_Uri_;
-			static IntPtr id_setSound_Landroid_net_Uri_;
-
-			static Delegate cb_setSound_Landroid_net_Uri_I;
-			static IntPtr id_setSound_Landroid_net_Uri_I;
-
-			static Delegate cb_setStyle_Lcom_solnetra_support_v4_app_NotificationCompat_Style_;
-			static IntPtr id_setStyle_Lcom_solnetra_support_v4_app_NotificationCompat_Style_;
-
-			static Delegate cb_setSubText_Ljava_lang_CharSequence_;
-			static IntPtr id_setSubText_Ljava_lang_CharSequence_;
-
-			static Delegate cb_setTicker_Ljava_lang_CharSequence_;
-			static IntPtr id_setTicker_Ljava_lang_CharSequence_;
-
-			static Delegate cb_setTicker_Ljava_lang_CharSequence_Landroid_widget_RemoteViews_;
-			static IntPtr id_setTicker_Ljava_lang_CharSequence_Landroid_widget_RemoteViews_;
-
-			static Delegate cb_setUsesChronometer_Z;
-			static IntPtr id_setUsesChronometer_Z;
-
-			static Delegate cb_setVibrate_arrayJ;
-			static IntPtr id_setVibrate_arrayJ;
-
-			static Delegate cb_setVisibility_I;
-			static IntPtr id_setVisibility_I;
-
-			static Delegate cb_setWhen_J;
-			static IntPtr id_setWhen_J;
 		}
 	}
 }
