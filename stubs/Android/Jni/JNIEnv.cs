@@ -106,15 +106,10 @@ namespace Android.Runtime {
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { throw NoVM ("CallNonvirtualIntMethod"); }
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { throw NoVM ("CallNonvirtualObjectMethod"); }
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { throw NoVM ("CallNonvirtualObjectMethod"); }
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) { throw NoVM ("CallStaticVoidMethod"); }
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { throw NoVM ("CallStaticVoidMethod"); }
-		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod) { throw NoVM ("CallStaticBooleanMethod"); }
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { throw NoVM ("CallStaticBooleanMethod"); }
-		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod) { throw NoVM ("CallStaticIntMethod"); }
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { throw NoVM ("CallStaticIntMethod"); }
-		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod) { throw NoVM ("CallStaticLongMethod"); }
 		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { throw NoVM ("CallStaticLongMethod"); }
-		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) { throw NoVM ("CallStaticObjectMethod"); }
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { throw NoVM ("CallStaticObjectMethod"); }
 
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) { throw NoVM ("GetObjectField"); }
@@ -127,7 +122,6 @@ namespace Android.Runtime {
 		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters) { throw NoVM ("StartCreateInstance " + type.FullName); }
 		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue[] constructorParameters) { throw NoVM ("StartCreateInstance " + type.FullName); }
 		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature) { throw NoVM ("StartCreateInstance " + jniClassName); }
-		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, JValue* constructorParameters) { throw NoVM ("StartCreateInstance " + jniClassName); }
 		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, JValue[] constructorParameters) { throw NoVM ("StartCreateInstance " + jniClassName); }
 		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId) { throw NoVM ("StartCreateInstance"); }
 		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) { throw NoVM ("StartCreateInstance"); }
