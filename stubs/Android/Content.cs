@@ -31,6 +31,10 @@ namespace Android.Content
         public const string ConnectivityService = "connectivity";
         public const string InputMethodService = "input_method";
 
+        /// <summary>The device this context lives on (work from a stopped device stays there).</summary>
+        internal Device Owner;
+        internal Device Dev { get { return Owner ?? Device.Need(); } }
+
         public virtual global::Android.Content.Res.Resources Resources { get { return global::Android.Content.Res.Resources.Shared; } }
         public virtual string PackageName { get { return Device.Need().PackageName; } }
         public virtual Context ApplicationContext { get { return Device.Need().Application; } }
@@ -39,7 +43,7 @@ namespace Android.Content
 
         public ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode) { return SharedPreferences.Get(name); }
 
-        public virtual void StartActivity(Intent intent) { Device.Need().StartActivity(intent); }
+        public virtual void StartActivity(Intent intent) { Dev.StartActivity(intent); }
 
         public void StartActivity(Type type) { StartActivity(new Intent(this, type)); }
 
@@ -56,7 +60,7 @@ namespace Android.Content
 
         public Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter)
         {
-            var device = Device.Need();
+            var device = Dev;
             filter.Context = this;
             lock (device.Receivers)
                 device.Receivers.Add(new KeyValuePair<BroadcastReceiver, IntentFilter>(receiver, filter));
@@ -65,7 +69,7 @@ namespace Android.Content
 
         public void UnregisterReceiver(BroadcastReceiver receiver)
         {
-            var device = Device.Need();
+            var device = Dev;
             lock (device.Receivers)
             {
                 if (device.Receivers.RemoveAll(r => r.Key == receiver) == 0)
@@ -73,7 +77,7 @@ namespace Android.Content
             }
         }
 
-        public void SendBroadcast(Intent intent) { Device.Need().SendBroadcast(intent); }
+        public void SendBroadcast(Intent intent) { Dev.SendBroadcast(intent); }
     }
 
     public abstract partial class BroadcastReceiver : Java.Lang.Object

@@ -50,6 +50,9 @@ namespace Android.OS
     /// <summary>Posts to the device's UI thread. Delays are in device time (the console's wait).</summary>
     public partial class Handler : Java.Lang.Object
     {
+        // Bound to the UI thread of the device it is made on, as a handler is to its looper.
+        readonly Device device = Device.Need();
+
         public Handler() { }
 
         public Handler(Looper looper) { }
@@ -58,7 +61,7 @@ namespace Android.OS
 
         public bool PostDelayed(Action action, long delayMillis)
         {
-            Device.Need().Ui.Enqueue(action, delayMillis, this);
+            device.Ui.Enqueue(action, delayMillis, this);
             return true;
         }
 
@@ -66,11 +69,11 @@ namespace Android.OS
 
         public bool SendEmptyMessageDelayed(int what, long delayMillis)
         {
-            Device.Need().Ui.Enqueue(() => HandleMessage(new Message { What = what }), delayMillis, this, what);
+            device.Ui.Enqueue(() => HandleMessage(new Message { What = what }), delayMillis, this, what);
             return true;
         }
 
-        public void RemoveMessages(int what) { Device.Need().Ui.Remove(this, what); }
+        public void RemoveMessages(int what) { device.Ui.Remove(this, what); }
     }
 
     public static class Build

@@ -148,7 +148,7 @@ namespace Android.Support.V4.App
             }
         }
 
-        internal void Post(Action action) { global::Android.Host.Device.Need().Ui.Enqueue(action, 0); }
+        internal void Post(Action action) { activity.Dev.Ui.Enqueue(action, 0); }
     }
 
     public partial class FragmentTransaction : Java.Lang.Object

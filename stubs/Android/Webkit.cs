@@ -53,7 +53,7 @@ namespace Android.Webkit
         public void LoadUrl(string url)
         {
             int load = ++loads;
-            var device = Device.Need();
+            var device = Context.Dev;
             Url = url;
             client.OnPageStarted(this, url, null);
             device.Ui.OperationStarted();

@@ -22,18 +22,20 @@ namespace Android.Widget
     public partial class Toast : Java.Lang.Object
     {
         readonly string text;
+        readonly global::Android.Host.Device device;
 
-        Toast(string text, ToastLength duration)
+        Toast(Context context, string text, ToastLength duration)
         {
             this.text = text;
+            device = context.Dev;
             Duration = duration;
         }
 
         public ToastLength Duration { get; set; }
 
-        public static Toast MakeText(Context context, string text, ToastLength duration) { return new Toast(text, duration); }
+        public static Toast MakeText(Context context, string text, ToastLength duration) { return new Toast(context, text, duration); }
 
-        public void Show() { global::Android.Host.Device.Need().Toast(text); }
+        public void Show() { device.Toast(text); }
     }
 
     public partial class TextView : View

@@ -15,6 +15,8 @@
 //   message through the push SDK stand-in). Ids are the names in the app's Resource.Id;
 //   "tap <id> n" picks the n-th (from 0) visible view with that id, e.g. a button in list row n.
 // Time is virtual: Handler.PostDelayed runs when "wait" moves the clock past it.
+// Toasts, intents sent to other apps and crashes show on the screen until the next command.
+// Work on background threads (the app's own Threads) is not waited for: use WaitFor.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -72,7 +74,7 @@ namespace Android.Host
                 Console.Error.WriteLine("[device] FATAL EXCEPTION in main: " + ex);
                 Note("crash: " + ex.GetType().Name + ": " + ex.Message);
             };
-            Application = new Application();
+            Application = new Application { Owner = this };
         }
 
         string ReadPackageName()
@@ -188,6 +190,7 @@ namespace Android.Host
             if (previous != null && previous.Resumed)
                 previous.PerformPause();
             var activity = (Activity)Activator.CreateInstance(type);
+            activity.Owner = this;
             activity.Intent = intent;
             Stack.Add(activity);
             activity.PerformCreate();
