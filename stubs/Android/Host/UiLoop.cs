@@ -38,8 +38,6 @@ namespace Android.Host
 
         public bool OnThread { get { return Thread.CurrentThread == thread; } }
 
-        public long Now { get { lock (gate) return clock; } }
-
         public void Enqueue(Action run, long delayMs, object owner = null, int what = -1)
         {
             lock (gate)
