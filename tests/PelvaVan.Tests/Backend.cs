@@ -18,7 +18,7 @@ namespace PelvaVan.Tests
 		static Backend ()
 		{
 			Home = Path.Combine (Path.GetTempPath (), "pelvavan-tests-" + Guid.NewGuid ().ToString ("N"));
-			Directory.CreateDirectory (Home);
+			Directory.CreateDirectory (Path.Combine (Home, "Documents"));
 			Environment.SetEnvironmentVariable ("HOME", Home);
 			var listener = new TcpListener (IPAddress.Loopback, 0);
 			listener.Start ();

@@ -15,7 +15,7 @@ namespace PelvaVan.Tests
 			Backend.Ensure ();
 			if (fresh) {
 				string home = Path.Combine (Backend.Home, Guid.NewGuid ().ToString ("N"));
-				Directory.CreateDirectory (home);
+				Directory.CreateDirectory (Path.Combine (home, "Documents"));
 				Environment.SetEnvironmentVariable ("HOME", home);
 				SQLClient.Instance.CloseConnection ();
 				Util.CurrentUser = null;
