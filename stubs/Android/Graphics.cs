@@ -1,4 +1,5 @@
-// Stand-in for Mono.Android's Android.Graphics: Color, Typeface, Bitmap (nothing is drawn).
+// Stand-in for Mono.Android's Android.Graphics: Color, Typeface, Bitmap, Canvas and Paint (nothing is
+// drawn: a canvas keeps the circles drawn on it as dots for the screen text).
 using System;
 using System.Globalization;
 
@@ -69,5 +70,34 @@ namespace Android.Graphics
 
     public partial class Bitmap : Java.Lang.Object
     {
+    }
+
+    /// <summary>What a view's OnDraw draws on; this device keeps each circle as a dot of the
+    /// screen text: filled (●) or outlined (○) by the paint's style.</summary>
+    public partial class Canvas : Java.Lang.Object
+    {
+        internal readonly System.Text.StringBuilder Dots = new System.Text.StringBuilder();
+
+        public void DrawCircle(float cx, float cy, float radius, Paint paint)
+        {
+            Dots.Append(paint.GetStyle() == Paint.Style.Stroke ? '\u25cb' : '\u25cf');
+        }
+    }
+
+    public partial class Paint : Java.Lang.Object
+    {
+        Style style = Style.Fill;
+
+        public Style GetStyle() { return style; }
+
+        public void SetStyle(Style style) { this.style = style; }
+
+        public sealed partial class Style : Java.Lang.Object
+        {
+            public static readonly Style Fill = new Style();
+            public static readonly Style Stroke = new Style();
+
+            Style() { }
+        }
     }
 }

@@ -99,6 +99,9 @@ namespace Android.Views
         /// <summary>Asks for a redraw; this device draws nothing, the screen text is read live.</summary>
         public void Invalidate() { }
 
+        /// <summary>The view's own drawing; the screen text shows the circles a custom view draws.</summary>
+        protected internal virtual void OnDraw(Canvas canvas) { }
+
         public View FindViewById(int id) { return FindViewTraversal(id); }
 
         public T FindViewById<T>(int id) where T : View { return (T)FindViewById(id); }

@@ -1,5 +1,6 @@
 using System;
 using Android.Content;
+using Android.Graphics;
 using Android.Support.V4.View;
 using Android.Util;
 using Android.Views;
@@ -14,9 +15,32 @@ namespace PelvaVan.Android
 		private ViewPager mViewPager;
 		private ViewPager.IOnPageChangeListener mListener;
 		private int mCurrentPage;
+		private Paint mPaintPageFill = new Paint ();
+		private Paint mPaintFill = new Paint ();
+		protected float mRadius = 3;
 
 		public CirclePageIndicator (Context context, IAttributeSet attrs) : base (context, attrs)
 		{
+			mPaintPageFill.SetStyle (Paint.Style.Stroke);
+			mPaintFill.SetStyle (Paint.Style.Fill);
+		}
+
+		/// <summary>
+		/// One dot per page of the pager, side by side; the current page's dot is filled.
+		/// </summary>
+		protected override void OnDraw (Canvas canvas)
+		{
+			base.OnDraw (canvas);
+			try
+			{
+				int count = (mViewPager == null || mViewPager.Adapter == null) ? 0 : mViewPager.Adapter.Count;
+				for (int i = 0; i < count; i++)
+					canvas.DrawCircle (PaddingLeft + mRadius * (3 * i + 1), PaddingTop + mRadius, mRadius, i == mCurrentPage ? mPaintFill : mPaintPageFill);
+			}
+			catch (Exception ex)
+			{
+				Console.WriteLine ("CirclePageIndicator->OnDraw->" + ex.Message);
+			}
 		}
 
 		/// <summary>

@@ -10,7 +10,6 @@ namespace PelvaVan.Android
 	/// </summary>
 	public class CirclePageIndicatorPager : CirclePageIndicator
 	{
-		private float mRadius;
 		private float mStrokeWidth;
 		private Color mPageColor;
 		private Color mFillColor;

@@ -77,6 +77,13 @@ namespace Android.Host
             }
         }
 
+        static string Drawn(View v)
+        {
+            var canvas = new Android.Graphics.Canvas();
+            v.OnDraw(canvas);
+            return canvas.Dots.ToString();
+        }
+
         string Describe(View v)
         {
             var id = device.IdName(v);
@@ -114,6 +121,8 @@ namespace Android.Host
                 if (id != null)
                     text = id + " [image: " + ((ImageView)v).ImageName(device) + "]";
             }
+            else if (id != null && Drawn(v).Length > 0)
+                text = id + ": " + Drawn(v);
             else if (id != null && v.HasClickListener)
                 text = id + " [tap]";
             else if (id != null && v.BackgroundColor.HasValue)
