@@ -15,13 +15,13 @@ namespace PelvaVan.Android
 		private ViewPager mViewPager;
 		private ViewPager.IOnPageChangeListener mListener;
 		private int mCurrentPage;
-		private Paint mPaintPageFill = new Paint ();
+		private Paint mPaintStroke = new Paint ();
 		private Paint mPaintFill = new Paint ();
 		protected float mRadius = 3;
 
 		public CirclePageIndicator (Context context, IAttributeSet attrs) : base (context, attrs)
 		{
-			mPaintPageFill.SetStyle (Paint.Style.Stroke);
+			mPaintStroke.SetStyle (Paint.Style.Stroke);
 			mPaintFill.SetStyle (Paint.Style.Fill);
 		}
 
@@ -35,7 +35,7 @@ namespace PelvaVan.Android
 			{
 				int count = (mViewPager == null || mViewPager.Adapter == null) ? 0 : mViewPager.Adapter.Count;
 				for (int i = 0; i < count; i++)
-					canvas.DrawCircle (PaddingLeft + mRadius * (3 * i + 1), PaddingTop + mRadius, mRadius, i == mCurrentPage ? mPaintFill : mPaintPageFill);
+					canvas.DrawCircle (PaddingLeft + mRadius * (3 * i + 1), PaddingTop + mRadius, mRadius, i == mCurrentPage ? mPaintFill : mPaintStroke);
 			}
 			catch (Exception ex)
 			{

@@ -87,7 +87,7 @@ namespace Android.Host
         string Describe(View v)
         {
             var id = device.IdName(v);
-            string text = null;
+            string text = null, drawn;
             if (v is SwipeRefreshLayout)
                 text = id == null ? null : id + (((SwipeRefreshLayout)v).Refreshing ? " [refreshing]" : " [pull to refresh]");
             else if (v is ViewPager)
@@ -121,8 +121,8 @@ namespace Android.Host
                 if (id != null)
                     text = id + " [image: " + ((ImageView)v).ImageName(device) + "]";
             }
-            else if (id != null && Drawn(v).Length > 0)
-                text = id + ": " + Drawn(v);
+            else if (id != null && (drawn = Drawn(v)).Length > 0)
+                text = id + ": " + drawn;
             else if (id != null && v.HasClickListener)
                 text = id + " [tap]";
             else if (id != null && v.BackgroundColor.HasValue)
