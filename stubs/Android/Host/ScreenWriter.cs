@@ -77,10 +77,17 @@ namespace Android.Host
             }
         }
 
+        static string Drawn(View v)
+        {
+            var canvas = new Android.Graphics.Canvas();
+            v.OnDraw(canvas);
+            return canvas.Dots.ToString();
+        }
+
         string Describe(View v)
         {
             var id = device.IdName(v);
-            string text = null;
+            string text = null, drawn;
             if (v is SwipeRefreshLayout)
                 text = id == null ? null : id + (((SwipeRefreshLayout)v).Refreshing ? " [refreshing]" : " [pull to refresh]");
             else if (v is ViewPager)
@@ -114,6 +121,8 @@ namespace Android.Host
                 if (id != null)
                     text = id + " [image: " + ((ImageView)v).ImageName(device) + "]";
             }
+            else if (id != null && (drawn = Drawn(v)).Length > 0)
+                text = id + ": " + drawn;
             else if (id != null && v.HasClickListener)
                 text = id + " [tap]";
             else if (id != null && v.BackgroundColor.HasValue)
