@@ -1,6 +1,7 @@
 // Stand-in for Mono.Android's Android.Webkit: a WebView that fetches pages over HTTP and reports
 // them to its WebViewClient (page started, each redirect through ShouldOverrideUrlLoading, page
-// finished). Nothing is rendered; the screen shows the URL and the page title.
+// finished). A page's meta refresh is a redirect after its delay (device time). Nothing is
+// rendered; the screen shows the URL and the page title.
 using System;
 using System.Net.Http;
 using System.Text.RegularExpressions;
@@ -93,6 +94,16 @@ namespace Android.Webkit
                     Content = content;
                     Title = title;
                     client.OnPageFinished(this, url);
+                    // A meta refresh is a redirect once the device clock has moved on by its delay.
+                    var refresh = Regex.Match(content, "<meta http-equiv=\"refresh\" content=\"(\\d+);\\s*url=([^\"]*)\"", RegexOptions.IgnoreCase);
+                    if (refresh.Success)
+                        device.Ui.Enqueue(() =>
+                        {
+                            string next = new Uri(new Uri(url), System.Net.WebUtility.HtmlDecode(refresh.Groups[2].Value)).ToString();
+                            var activity = Context as global::Android.App.Activity;
+                            if (load == loads && (activity == null || !activity.IsFinishing) && !client.ShouldOverrideUrlLoading(this, next))
+                                LoadUrl(next);
+                        }, int.Parse(refresh.Groups[1].Value) * 1000);
                 }, 0);
                 device.Ui.OperationCompleted();
             });

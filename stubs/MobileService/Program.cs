@@ -1,8 +1,8 @@
 // Replacement of the donations back end (MobileService.svc/Rest) for this machine: serves each
 // operation APIClient calls, the branch-locations file and the Instagram media list, from one
 // catalogue file; users, transactions and payment history are kept from the calls it receives.
-// The ePay page is a billing stand-in: it sends the browser to the app's return URL and leaves the
-// transaction unpaid; only a test's own call (Store.MarkPaid) marks one paid.
+// The ePay page is a billing stand-in: it sends the browser on to the app's return URL after 5 seconds
+// and leaves the transaction unpaid; only a test's own call (Store.MarkPaid) marks one paid.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -153,9 +153,11 @@ namespace MobileService
 				return Reply ("Success", "", result);
 			});
 
-			// The ePay page: no payment is taken; the browser goes on to the app's return URL.
+			// The ePay page: no payment is taken; after 5 seconds the browser goes on to the app's
+			// return URL (a test marks the transaction paid meanwhile).
 			app.MapGet ("/ePay/Pay", (string transactionGUID) =>
-				FindTransaction (transactionGUID) == null ? Results.NotFound () : Results.Redirect (Store.ReturnUrl + "?TransactionGUID=" + transactionGUID));
+				FindTransaction (transactionGUID) == null ? Results.NotFound () : Results.Content ("<html><head><title>ePay</title><meta http-equiv=\"refresh\" content=\"5;url="
+					+ Store.ReturnUrl + "?TransactionGUID=" + transactionGUID + "\"></head><body>No payment is taken here.</body></html>", "text/html"));
 			app.MapGet ("/files/locations.json", () => ListReply ("Branches", c => true));
 			app.MapGet ("/instagram/users/{user}/media/recent/", () =>
 				Results.Content (new JsonObject { ["data"] = Store.Catalogue ["Gallery"].DeepClone () }.ToJsonString (), "application/json"));

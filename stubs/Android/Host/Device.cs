@@ -276,6 +276,8 @@ namespace Android.Host
                 case "offline": Online = false; return null;
                 case "online": Online = true; return null;
                 case "shake":
+                    // Readings come more than 250 ms (real time) apart, also from an earlier shake.
+                    System.Threading.Thread.Sleep(300);
                     Ui.Invoke(() => Sensors.Feed(0, 0, 0));
                     System.Threading.Thread.Sleep(300);
                     Ui.Invoke(() => Sensors.Feed(30, 30, 30));
