@@ -11,7 +11,7 @@ using Android.OS;
 namespace Android.Content
 {
     [Flags]
-    public enum ActivityFlags { NewTask = 0x10000000, ClearTop = 0x04000000, SingleTop = 0x20000000, NoHistory = 0x40000000 }
+    public enum ActivityFlags { ClearTop = 0x04000000 }
 
     public enum FileCreationMode { Private = 0 }
 
@@ -294,7 +294,7 @@ namespace Android.Content
 
 namespace Android.Content.PM
 {
-    public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1 }
+    public enum ScreenOrientation { Portrait = 1 }
 }
 
 namespace Android.Content.Res
@@ -316,12 +316,6 @@ namespace Android.Content.Res
         }
 
         public global::Android.Util.DisplayMetrics DisplayMetrics { get { return metrics; } }
-
-        /// <summary>A copy of the device configuration; UpdateConfiguration applies a changed one.</summary>
-        public Configuration Configuration
-        {
-            get { return new Configuration { Locale = Device.Need().Configuration.Locale }; }
-        }
 
         public void UpdateConfiguration(Configuration config, global::Android.Util.DisplayMetrics metrics)
         {

@@ -5,7 +5,7 @@ using System.Globalization;
 
 namespace Android.Graphics
 {
-    public enum TypefaceStyle { Normal = 0, Bold = 1, Italic = 2, BoldItalic = 3 }
+    public enum TypefaceStyle { Normal = 0, Bold = 1 }
 
     public struct Color
     {

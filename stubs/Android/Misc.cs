@@ -5,7 +5,6 @@ namespace Android.Util
 {
     public interface IAttributeSet
     {
-        string GetAttributeValue(string namespaceUri, string name);
     }
 
     public partial class DisplayMetrics : Java.Lang.Object
@@ -18,11 +17,6 @@ namespace Android.Util
 namespace Android.Database
 {
     public interface ICursor { }
-
-    public abstract partial class DataSetObserver : Java.Lang.Object
-    {
-        public virtual void OnChanged() { }
-    }
 }
 
 namespace Android

@@ -57,8 +57,6 @@ namespace Android.OS
 
         public Handler(Looper looper) { }
 
-        public bool Post(Action action) { return PostDelayed(action, 0); }
-
         public bool PostDelayed(Action action, long delayMillis)
         {
             device.Ui.Enqueue(action, delayMillis, this);

@@ -207,7 +207,6 @@ namespace Android.Support.V4.View
     public static class GravityCompat
     {
         public const int Start = 8388611;
-        public const int End = 8388613;
     }
 
     public abstract partial class PagerAdapter : Java.Lang.Object
@@ -272,8 +271,6 @@ namespace Android.Support.V4.View
             get { return current; }
             set { SetCurrentItem(value, true); }
         }
-
-        public void SetCurrentItem(int item) { SetCurrentItem(item, true); }
 
         public void SetCurrentItem(int item, bool smoothScroll)
         {
@@ -346,7 +343,6 @@ namespace Android.Support.V4.Widget
 
         bool open;
 
-        public DrawerLayout(Context context) : base(context) { }
         public DrawerLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public int LockMode { get; private set; }
@@ -369,7 +365,6 @@ namespace Android.Support.V4.Widget
 
     public partial class SwipeRefreshLayout : ViewGroup
     {
-        public SwipeRefreshLayout(Context context) : base(context) { }
         public SwipeRefreshLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public bool Refreshing { get; set; }

@@ -17,11 +17,10 @@ namespace Android.Views
     [Flags]
     public enum GravityFlags
     {
-        NoGravity = 0, Left = 3, Top = 48, Right = 5, Bottom = 80, CenterVertical = 16,
-        CenterHorizontal = 1, Center = 17, Start = 8388611, End = 8388613
+        Center = 17
     }
 
-    public enum MotionEventActions { Down = 0, Up = 1, Move = 2, Cancel = 3 }
+    public enum MotionEventActions { Down = 0, Up = 1 }
 
     public partial class MotionEvent : Java.Lang.Object
     {
@@ -58,7 +57,6 @@ namespace Android.Views
         protected View(IntPtr javaReference, JniHandleOwnership transfer) : this(global::Android.App.Application.Context) { }
 
         public Context Context { get; private set; }
-        public Resources Resources { get { return Context.Resources; } }
         public virtual int Id { get; set; }
         public object Tag { get; set; }
         public virtual ViewStates Visibility { get; set; }
@@ -176,7 +174,6 @@ namespace Android.Views
         public partial class LayoutParams : Java.Lang.Object
         {
             public const int MatchParent = -1;
-            public const int FillParent = -1;
             public const int WrapContent = -2;
             public LayoutParams(int width, int height) { Width = width; Height = height; }
             public int Width { get; set; }
@@ -227,8 +224,6 @@ namespace Android.Views
 
         LayoutInflater(Context context) { this.context = context; }
 
-        public Context Context { get { return context; } }
-
         public static LayoutInflater From(Context context) { return new LayoutInflater(context); }
 
         public View Inflate(int resource, ViewGroup root) { return Inflate(resource, root, root != null); }
@@ -242,7 +237,7 @@ namespace Android.Views
 
 namespace Android.Views.Animations
 {
-    public interface IInterpolator { float GetInterpolation(float input); }
+    public interface IInterpolator { }
 }
 
 namespace Android.Views.InputMethods

@@ -27,7 +27,6 @@ namespace Android.Webkit
 
     public partial class WebChromeClient : Java.Lang.Object
     {
-        public WebChromeClient() { }
     }
 
     public partial class WebView : global::Android.Widget.FrameLayout
@@ -38,7 +37,6 @@ namespace Android.Webkit
         WebChromeClient chrome;
         int loads;
 
-        public WebView(Context context) : base(context) { }
         public WebView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public WebSettings Settings { get { return settings; } }

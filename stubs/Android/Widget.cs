@@ -13,7 +13,7 @@ using Android.Views.Animations;
 
 namespace Android.Widget
 {
-    public enum Orientation { Horizontal = 0, Vertical = 1 }
+    public enum Orientation { Vertical = 1 }
 
     public enum ToastLength { Short = 0, Long = 1 }
 
@@ -79,7 +79,6 @@ namespace Android.Widget
 
     public partial class EditText : TextView
     {
-        public EditText(Context context) : base(context) { }
         public EditText(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
@@ -108,7 +107,6 @@ namespace Android.Widget
 
     public partial class ToggleButton : CompoundButton
     {
-        public ToggleButton(Context context) : base(context) { }
         public ToggleButton(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
@@ -144,7 +142,6 @@ namespace Android.Widget
 
     public partial class ImageButton : ImageView
     {
-        public ImageButton(Context context) : base(context) { }
         public ImageButton(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
@@ -152,12 +149,10 @@ namespace Android.Widget
     {
         public FrameLayout(Context context) : base(context) { }
         public FrameLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
-        protected FrameLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     public partial class ScrollView : FrameLayout
     {
-        public ScrollView(Context context) : base(context) { }
         public ScrollView(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
@@ -180,7 +175,6 @@ namespace Android.Widget
 
     public partial class RelativeLayout : ViewGroup
     {
-        public RelativeLayout(Context context) : base(context) { }
         public RelativeLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public new partial class LayoutParams : MarginLayoutParams
@@ -224,22 +218,12 @@ namespace Android.Widget
 
     public abstract partial class BaseAdapter : Java.Lang.Object, IListAdapter
     {
-        readonly List<DataSetObserver> observers = new List<DataSetObserver>();
-
         public abstract int Count { get; }
         public abstract Java.Lang.Object GetItem(int position);
         public abstract long GetItemId(int position);
         public abstract View GetView(int position, View convertView, ViewGroup parent);
 
-        public void RegisterDataSetObserver(DataSetObserver observer) { observers.Add(observer); }
-
-        public void UnregisterDataSetObserver(DataSetObserver observer) { observers.Remove(observer); }
-
-        public void NotifyDataSetChanged()
-        {
-            foreach (var o in observers.ToArray())
-                o.OnChanged();
-        }
+        public void NotifyDataSetChanged() { }
     }
 
     public abstract partial class BaseAdapter<T> : BaseAdapter
@@ -391,7 +375,6 @@ namespace Android.Widget
         readonly List<View> headers = new List<View>();
         readonly List<View> footers = new List<View>();
 
-        public ListView(Context context) : base(context) { }
         public ListView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         internal override List<View> Headers { get { return headers; } }
@@ -405,8 +388,6 @@ namespace Android.Widget
             headers.Add(v);
         }
 
-        public void AddFooterView(View v) { AddFooterView(v, null, true); }
-
         public void AddFooterView(View v, Java.Lang.Object data, bool isSelectable)
         {
             v.ParentGroup = this;
@@ -416,7 +397,6 @@ namespace Android.Widget
 
     public partial class GridView : AbsListView
     {
-        public GridView(Context context) : base(context) { }
         public GridView(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 }

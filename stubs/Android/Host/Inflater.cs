@@ -58,7 +58,7 @@ namespace Android.Host
                 var type = Resolve(e.Name.LocalName);
                 if (type == null)
                     throw new InflateException("Binary XML file: Error inflating class " + e.Name.LocalName);
-                var attrs = new XmlAttributeSet(e);
+                var attrs = new XmlAttributeSet();
                 var withAttrs = type.GetConstructor(new[] { typeof(Context), typeof(IAttributeSet) });
                 try
                 {
@@ -181,12 +181,6 @@ namespace Android.Host
 
         sealed class XmlAttributeSet : IAttributeSet
         {
-            readonly XElement element;
-            public XmlAttributeSet(XElement element) { this.element = element; }
-            public string GetAttributeValue(string namespaceUri, string name)
-            {
-                return (string)element.Attribute(XName.Get(name, namespaceUri ?? string.Empty));
-            }
         }
     }
 }

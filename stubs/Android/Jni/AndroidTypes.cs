@@ -23,7 +23,6 @@ namespace Android.OS {
 	public partial interface IParcelable : Android.Runtime.IJavaObject {}
 	public partial interface IParcelableCreator : Android.Runtime.IJavaObject {}
 	public enum ParcelableWriteFlags {
-		None = 0,
 	}
 }
 
