@@ -345,8 +345,6 @@ namespace Android.Support.V4.Widget
 
         public DrawerLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
-        public int LockMode { get; private set; }
-
         public bool IsDrawerOpen(int drawerGravity) { return open; }
 
         public void OpenDrawer(int gravity) { open = true; }
@@ -355,7 +353,6 @@ namespace Android.Support.V4.Widget
 
         public void SetDrawerLockMode(int lockMode)
         {
-            LockMode = lockMode;
             if (lockMode == LockModeLockedClosed)
                 open = false;
             else if (lockMode == LockModeLockedOpen)

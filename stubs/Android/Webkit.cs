@@ -42,7 +42,6 @@ namespace Android.Webkit
         public WebSettings Settings { get { return settings; } }
         public string Url { get; private set; }
         public string Title { get; private set; }
-        public string Content { get; private set; }
 
         public void SetWebViewClient(WebViewClient client) { this.client = client ?? new WebViewClient(); }
 
@@ -89,7 +88,6 @@ namespace Android.Webkit
                             LoadUrl(location);
                         return;
                     }
-                    Content = content;
                     Title = title;
                     client.OnPageFinished(this, url);
                     // A meta refresh is a redirect once the device clock has moved on by its delay.

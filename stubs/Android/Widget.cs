@@ -13,8 +13,6 @@ using Android.Views.Animations;
 
 namespace Android.Widget
 {
-    public enum Orientation { Vertical = 1 }
-
     public enum ToastLength { Short = 0, Long = 1 }
 
     public enum LayoutRules { AlignParentLeft = 9, AlignParentRight = 11, CenterInParent = 13, CenterVertical = 15 }
@@ -24,16 +22,13 @@ namespace Android.Widget
         readonly string text;
         readonly global::Android.Host.Device device;
 
-        Toast(Context context, string text, ToastLength duration)
+        Toast(Context context, string text)
         {
             this.text = text;
             device = context.Dev;
-            Duration = duration;
         }
 
-        public ToastLength Duration { get; set; }
-
-        public static Toast MakeText(Context context, string text, ToastLength duration) { return new Toast(context, text, duration); }
+        public static Toast MakeText(Context context, string text, ToastLength duration) { return new Toast(context, text); }
 
         public void Show() { device.Toast(text); }
     }
@@ -90,7 +85,6 @@ namespace Android.Widget
 
     public abstract partial class CompoundButton : Button
     {
-        protected CompoundButton(Context context) : base(context) { }
         protected CompoundButton(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public bool Checked { get; set; }
@@ -112,7 +106,6 @@ namespace Android.Widget
 
     public partial class ImageView : View
     {
-        public ImageView(Context context) : base(context) { }
         public ImageView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public int ImageResource { get; private set; }
@@ -162,7 +155,6 @@ namespace Android.Widget
         public LinearLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public GravityFlags Gravity { get; private set; }
-        public Orientation Orientation { get; set; }
 
         public void SetGravity(GravityFlags gravity) { Gravity = gravity; }
 
@@ -274,7 +266,6 @@ namespace Android.Widget
         IListAdapter adapter;
         readonly List<View> rows = new List<View>();
 
-        protected AbsListView(Context context) : base(context) { }
         protected AbsListView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public virtual IListAdapter Adapter

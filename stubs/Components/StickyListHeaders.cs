@@ -60,7 +60,6 @@ namespace StickyListHeaders
 					return row;
 
 				LinearLayout group = new LinearLayout (parent.Context);
-				group.Orientation = Orientation.Vertical;
 				group.AddView (adapter.GetHeaderView (position, null, group));
 				group.AddView (row);
 				return group;
