@@ -1,6 +1,5 @@
 // Stand-in for Mono.Android's Java.Lang, Java.Util and Android.Runtime types the app calls, and
 // Org.Json (which hands its work on to Newtonsoft.Json).
-using System;
 using System.Reflection;
 using Newtonsoft.Json.Linq;
 

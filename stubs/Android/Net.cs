@@ -1,6 +1,5 @@
 // Stand-in for Mono.Android's Android.Net: Uri and the connectivity the device reports (up unless
 // the device is set offline).
-using System;
 using System.Text;
 
 namespace Android.Net

@@ -332,8 +332,6 @@ namespace Android.Support.V4.View
 
 namespace Android.Support.V4.Widget
 {
-    using View = global::Android.Views.View;
-
     /// <summary>The first child is the content; the others are the drawer, shown while open.</summary>
     public partial class DrawerLayout : ViewGroup
     {

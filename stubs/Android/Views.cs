@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using Android.Content;
-using Android.Content.Res;
 using Android.Graphics;
 using Android.Runtime;
 using Android.Util;

@@ -8,7 +8,6 @@ using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Android.Content;
 using Android.Graphics;
-using Android.Host;
 using Android.Util;
 
 namespace Android.Webkit

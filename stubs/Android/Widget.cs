@@ -4,9 +4,7 @@
 using System;
 using System.Collections.Generic;
 using Android.Content;
-using Android.Database;
 using Android.Graphics;
-using Android.Runtime;
 using Android.Util;
 using Android.Views;
 using Android.Views.Animations;
@@ -228,7 +226,6 @@ namespace Android.Widget
 
     public abstract partial class AdapterView : ViewGroup
     {
-        protected AdapterView(Context context) : base(context) { }
         protected AdapterView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public event EventHandler<ItemClickEventArgs> ItemClick;
