@@ -14,7 +14,7 @@ namespace Android.Content
 
     public enum FileCreationMode { Private = 0 }
 
-    public enum DialogButtonType { Positive = -1, Negative = -2, Neutral = -3 }
+    public enum DialogButtonType { Positive = -1, Negative = -2 }
 
     public partial class DialogClickEventArgs : EventArgs
     {

@@ -29,7 +29,6 @@ namespace Android
             public const int Message = 16908299;
             public const int Button1 = 16908313;
             public const int Button2 = 16908314;
-            public const int Button3 = 16908315;
         }
 
         public static partial class Color
