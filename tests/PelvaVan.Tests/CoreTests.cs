@@ -88,6 +88,21 @@ namespace PelvaVan.Tests
 			Assert.Equal (new[] { 1, 2 }, SQLClient.Instance.GetAllLocation ().Select (l => l.ID).OrderBy (i => i));
 			Assert.Contains (SQLClient.Instance.GetAboutUsContent (), a => a.DescriptionAR.StartsWith ("نحن"));
 			Assert.Equal (7, Util.DefaultCountryId);
+
+			// A name changed on the back end reaches the stored row on the next launch's calls.
+			var renamed = new[] { ("Countries", "CountryID", 7), ("DonationTypes", "ID", 1), ("GeneralItems", "ID", 1) }
+				.Select (r => MobileService.Store.Catalogue [r.Item1].AsArray ().First (x => (int)x [r.Item2] == r.Item3)).ToList ();
+			var names = renamed.Select (x => (string)x ["NameEN"]).ToList ();
+			try {
+				renamed.ForEach (x => x ["NameEN"] = "Renamed");
+				await Util.CallingApi ();
+			} finally {
+				for (int i = 0; i < renamed.Count; i++)
+					renamed [i] ["NameEN"] = names [i];
+			}
+			Assert.Equal ("Renamed", SQLClient.Instance.GetCountryByCode (7).NameEN);
+			Assert.Equal ("Renamed", SQLClient.Instance.GetAllDonationType ().Single (d => d.ID == 1).NameEN);
+			Assert.Equal ("Renamed", SQLClient.Instance.GetAllGeneralDonation ().Single (d => d.ID == 1).NameEN);
 		}
 
 		[Fact]

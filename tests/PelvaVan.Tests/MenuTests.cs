@@ -46,7 +46,7 @@ namespace PelvaVan.Tests
 			Assert.Contains ("txtTitle: \"Clean Water\"", home);
 			device.Shows ("tap btnDonate", "== SmsActivity ==");
 			device.Run ("tap imgServer1");
-			device.Shows ("tap btnPay", "{address=2252, sms_body=Clean Water}");
+			device.Shows ("tap btnPay", "{address=4774, sms_body=Clean Water}");
 			device.Run ("back");
 			device.Shows ("item lstHome 1", "txtTitle: \"Zakat\"");
 			device.Run ("back");
@@ -78,8 +78,11 @@ namespace PelvaVan.Tests
 			device.Run ("tap button1");
 			Assert.Contains ("imgServer2 [image: sms_ooredoo_checked_box]", device.Run ("tap imgServer2"));
 			device.Run ("tap lnrPayAmount3");
-			device.Shows ("tap btnPay", "intent sent: android.intent.action.VIEW vnd.android-dir/mms-sms {address=4141, sms_body=Zakat}");
-			Assert.Equal ("4141", device.SentIntents.Single ().GetStringExtra ("address"));
+			device.Shows ("tap btnPay", "intent sent: android.intent.action.VIEW vnd.android-dir/mms-sms {address=2208, sms_body=Zakat}");
+			Assert.Contains ("imgServer1 [image: sms_du_checked_box]", device.Run ("tap imgServer1"));
+			device.Run ("tap lnrPayAmount1");
+			device.Run ("tap btnPay");
+			Assert.Equal (new[] { "2208", "9010" }, device.SentIntents.Select (i => i.GetStringExtra ("address")));
 		}
 
 		[Fact]
@@ -94,7 +97,7 @@ namespace PelvaVan.Tests
 		}
 
 		[Fact]
-		public void GalleryGroupsNewsByDayAndRefreshesTheMedia ()
+		public void GalleryGroupsNewsByDayAndRefreshesNewsAndMedia ()
 		{
 			var device = Phone.AtMainMenu ();
 			device.Run ("tap imgMenu");
@@ -102,6 +105,17 @@ namespace PelvaVan.Tests
 			Assert.Single (news.Split ("txt_newsdate: \"01 Dec. 2026\"").Skip (1));
 			device.Shows ("item listview_news 2", "txtTitle: \"Winter campaign\"");
 			device.Run ("back");
+			var articles = (JsonArray)MobileService.Store.Catalogue ["News"];
+			var article = JsonNode.Parse ("{\"NewsID\": 9, \"Title\": \"Food baskets\", \"NewsDate\": \"2026-12-10T08:00:00\", \"ExpiryDate\": \"2027-06-01T00:00:00\"}");
+			articles.Add (article);
+			try {
+				device.Shows ("refresh srlParentNews", "txt_title: \"Food baskets\"");
+			} finally {
+				articles.Remove (article);
+			}
+			device.Shows ("item listview_news 0", "txtTitle: \"Food baskets\"");
+			device.Run ("back");
+			device.Run ("wait 5000");
 			device.Shows ("tap btnGalleryBack", "listview_gallery: 2 items");
 			var media = (JsonArray)MobileService.Store.Catalogue ["Gallery"];
 			var post = JsonNode.Parse ("{\"id\": \"g9\", \"type\": \"image\", \"images\": {\"standard_resolution\": {\"url\": \"https://files.example/gallery/9.jpg\"}}}");

@@ -58,13 +58,15 @@ namespace PelvaVan.Tests
 			device.Run ("tap imgMenu");
 			device.Shows ("item lst_items 8", "== LoginActivity ==");
 			device.Shows ("tap btn_submit", "toast: Please enter your email and password.");
-			device.Run ("type edt_username " + name + "@mail.example");
+			// The keyboard's leading space: the next launch still finds the user.
+			device.Run ("type edt_username  " + name + "@mail.example");
 			device.Run ("type edt_password wrong12");
 			device.Shows ("tap btn_submit", "toast: Incorrect email or password.");
 			device.Run ("type edt_password right12");
 			device.Shows ("tap btn_submit", "== MainMenuActivity ==");
 			device.Shows ("tap imgMenu", "\"Sign Out\"");
 			Assert.Equal ("Sara", Util.CurrentUser.FirstName);
+			Phone.Launch (fresh: false).Shows ("tap imgMenu", "\"Sign Out\"");
 		}
 
 		[Fact]
@@ -86,6 +88,7 @@ namespace PelvaVan.Tests
 			device.Run ("tap imgMenu");
 			device.Run ("item lst_items 8");
 			device.Shows ("tap txt_createaccount", "== CreateAccountActivity ==");
+			SQLClient.Instance.SavePaymentHistory (new PaymentHistory { ID = 1, ProjectName = "An earlier user's donation" });
 			device.Run ("type edtFirstName Amal");
 			device.Shows ("tap btnCreateAccount", "toast: Please fill in all fields.");
 			foreach (var field in new[] { "edtLastName Hassan", "edtEmail bad@", "edtUsername " + name, "edtMobile 501234567", "edtPassword secret1" })
@@ -95,6 +98,7 @@ namespace PelvaVan.Tests
 			device.Shows ("tap btnCreateAccount", "== MainMenuActivity ==");
 			device.Shows ("tap imgMenu", "\"Sign Out\"");
 			Assert.Equal (name, Util.CurrentUser.UserName);
+			Assert.Empty (SQLClient.Instance.GetAllPaymentHistory ());
 		}
 	}
 }

@@ -162,6 +162,7 @@ namespace PelvaVan.Android
                                 await APIClient.Instance.GetDonationType();
 
                                 //get all payment history
+                                SQLClient.Instance.DeleteAllPaymentHistory();
                                 await APIClient.Instance.GetAllPaymentHistory(Util.CurrentUser.UserID);
 
                                 //goto main menu

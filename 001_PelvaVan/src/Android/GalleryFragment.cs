@@ -333,9 +333,8 @@ namespace PelvaVan.Android
         #endregion
         #region EVENT Handling
         /// <summary>
-        /// e.Position indexes lstNews, which is filled only by SetNews. After a news refresh the
-        /// adapter shows the new data but lstNews stays as it was, and the adapter order is the
-        /// grouped order, so the indexes can disagree.
+        /// e.Position indexes lstNews, which SetNews and RefreshNewsApi fill with the list the
+        /// adapter shows; it is sorted newest first, so the grouped order is the list order.
         /// </summary>
         void listNews_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
         {
@@ -386,7 +385,7 @@ namespace PelvaVan.Android
         }
         /// <summary>
         /// Downloads news in the background, then re-reads SQLite and swaps the adapter on the UI
-        /// thread; lstNews is not updated here.
+        /// thread; lstNews is replaced too, so a click opens the row shown.
         /// </summary>
         public void RefreshNewsApi()
         {
@@ -400,8 +399,8 @@ namespace PelvaVan.Android
                     {
                         Activity.RunOnUiThread(() =>
                         {
-                            var lstNewsRefresh = SQLClient.Instance.GetAllNews();
-                            var queryNews = lstNewsRefresh.GroupBy(x => x.NewsDate.ToString("dd MMM. yyyy")).ToDictionary(g => g.Key, g => g.ToList());
+                            lstNews = SQLClient.Instance.GetAllNews();
+                            var queryNews = lstNews.GroupBy(x => x.NewsDate.ToString("dd MMM. yyyy")).ToDictionary(g => g.Key, g => g.ToList());
                             listNews.Adapter = new NewsAdapter(Activity, queryNews);
                         });
                     }

@@ -122,9 +122,8 @@ namespace PelvaVan.Android
                         await APIClient.Instance.GetDonationType();
 						await APIClient.Instance.GetAllPaymentHistory(_user.UserID);
                         
-						// The untrimmed username is stored here, unlike the trimmed value used for
-						// lookup above.
-						Utils.SetLogin(edtUsername.Text,true);
+						// The trimmed username is stored, the same value used for lookup above.
+						Utils.SetLogin(edtUsername.Text.Trim(),true);
 						Utils.SetFBAccessToken(string.Empty);
                         Core.Util.CurrentUser = _user;
 

@@ -166,7 +166,7 @@ namespace PelvaVan.Android
 		}
 
 		/// <summary>
-		/// Tag 0 selects the first carrier and clears _isDuServer; any other tag sets it. The
+		/// Tag 0 selects the first carrier, du, and sets _isDuServer; any other tag clears it. The
 		/// chosen carrier's image is shown checked and the other unchecked.
 		/// </summary>
 		private void imgServerClick(object sender,System.EventArgs e)
@@ -177,13 +177,13 @@ namespace PelvaVan.Android
 
 				if (imgSlider.Tag.Equals (0)) 
 				{
-					_isDuServer = false;
+					_isDuServer = true;
 					imgServer1.SetImageResource (Resource.Drawable.sms_du_checked_box);
 					imgServer2.SetImageResource (Resource.Drawable.sms_ooredoo_normal_box);
 				} 
 				else 
 				{
-					_isDuServer = true;
+					_isDuServer = false;
 					imgServer1.SetImageResource (Resource.Drawable.sms_du_normal_box);
 					imgServer2.SetImageResource (Resource.Drawable.sms_ooredoo_checked_box);
 				}

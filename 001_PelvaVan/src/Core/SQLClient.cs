@@ -369,6 +369,7 @@ namespace PelvaVan.Core
 			lock (conn) {
 				var result = conn.Table<PaymentHistory>().Where(c=> c.ID == obj.ID).ToList();
 				if(result.Count > 0){
+					obj.PaymentHistoryID = result[0].PaymentHistoryID;
 					return UpdatePaymentHistory(obj);
 				}
 				return conn.Insert (obj);
@@ -409,6 +410,7 @@ namespace PelvaVan.Core
 			lock (conn) {
 				var result = conn.Table<Country>().Where(c=> c.CountryID == obj.CountryID).ToList();
 				if(result.Count > 0){
+					obj.ID = result[0].ID;
 					return UpdateCountry(obj);
 				}
 				return conn.Insert (obj);
@@ -444,6 +446,7 @@ namespace PelvaVan.Core
 			lock (conn) {
 				var result = conn.Table<DonationType>().Where(d=> d.ID == obj.ID).ToList();
 				if(result.Count > 0){
+					obj.DonationTypeID = result[0].DonationTypeID;
 					return UpdateDonationType(obj);
 				}
 				return conn.Insert (obj);
@@ -478,6 +481,7 @@ namespace PelvaVan.Core
 			lock (conn) {
                 var result = conn.Table<GeneralDonation>().Where(d=> d.ID == obj.ID).ToList();
 				if(result.Count > 0){
+					obj.GeneralDonationID = result[0].GeneralDonationID;
 					return UpdateGeneralDonation(obj);
 				}
 				return conn.Insert (obj);
