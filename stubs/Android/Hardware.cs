@@ -51,6 +51,8 @@ namespace Android.Hardware
             return true;
         }
 
+        public void UnregisterListener(ISensorEventListener listener) { listeners.Remove(listener); }
+
         /// <summary>One accelerometer reading, sent to every registered listener.</summary>
         internal void Feed(float x, float y, float z)
         {

@@ -7,6 +7,8 @@ namespace Android.Util
     {
     }
 
+    public enum ComplexUnitType { Px = 0 }
+
     public partial class DisplayMetrics : Java.Lang.Object
     {
         public DisplayMetrics() { Density = 1f; }

@@ -23,6 +23,9 @@ namespace Android.Support.V4.App
 
         public FragmentActivity Activity { get; internal set; }
         public FragmentManager FragmentManager { get; internal set; }
+        /// <summary>The device keeps one manager per activity: pages added through this one sit
+        /// inside the fragment's view and are removed with it.</summary>
+        public FragmentManager ChildFragmentManager { get { return FragmentManager; } }
         public View View { get; internal set; }
         public bool RetainInstance { get; set; }
 

@@ -62,7 +62,13 @@ namespace Android.Widget
         public string Hint { get; set; }
         public Typeface Typeface { get; private set; }
         public Color TextColor { get; private set; }
+        /// <summary>In scaled pixels, as Android's setter takes it.</summary>
         public float TextSize { get; set; }
+
+        public void SetTextSize(ComplexUnitType unit, float size)
+        {
+            TextSize = unit == ComplexUnitType.Px ? size / Context.Resources.DisplayMetrics.Density : size;
+        }
         public GravityFlags Gravity { get; set; }
 
         public void SetTypeface(Typeface tf, TypefaceStyle style) { Typeface = tf; }

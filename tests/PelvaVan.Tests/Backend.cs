@@ -14,6 +14,7 @@ namespace PelvaVan.Tests
 	{
 		public static readonly string Url;
 		public static readonly string Home;
+		static Microsoft.AspNetCore.Builder.WebApplication app;
 
 		static Backend ()
 		{
@@ -25,7 +26,7 @@ namespace PelvaVan.Tests
 			int port = ((IPEndPoint)listener.LocalEndpoint).Port;
 			listener.Stop ();
 			Url = "http://127.0.0.1:" + port;
-			MobileService.Program.Start (Url, Path.Combine (AppContext.BaseDirectory, "catalogue.json"));
+			app = MobileService.Program.Start (Url, Path.Combine (AppContext.BaseDirectory, "catalogue.json"));
 			Environment.SetEnvironmentVariable ("PELVAVAN_REST_BASE", Url + "/MobileService.svc/Rest/");
 			Environment.SetEnvironmentVariable ("PELVAVAN_LOCATIONS_URL", Url + "/files/locations.json");
 			Environment.SetEnvironmentVariable ("PELVAVAN_INSTAGRAM_URL", Url + "/instagram/users/{0}/media/recent/?access_token={1}&count=50");
@@ -34,6 +35,17 @@ namespace PelvaVan.Tests
 
 		public static void Ensure ()
 		{
+		}
+
+		// The back end is down (the network drops) while the action runs, then starts again.
+		public static void Down (Action action)
+		{
+			app.StopAsync ().Wait ();
+			try {
+				action ();
+			} finally {
+				app = MobileService.Program.Start (Url, Path.Combine (AppContext.BaseDirectory, "catalogue.json"));
+			}
 		}
 	}
 }

@@ -151,9 +151,7 @@ namespace PelvaVan.Tests
 		public async Task ContactUsReachesTheBackEnd ()
 		{
 			string title = Guid.NewGuid ().ToString ();
-			await APIClient.Instance.ContactUs ("a@mail.example", "Hello", "Amal", title);
-			for (int i = 0; i < 50 && !MobileService.Store.ContactMessages.Any (m => (string)m ["Title"] == title); i++)
-				await Task.Delay (100);
+			Assert.NotNull (await APIClient.Instance.ContactUs ("a@mail.example", "Hello", "Amal", title));
 			Assert.Contains (MobileService.Store.ContactMessages, m => (string)m ["Title"] == title && (string)m ["Message"] == "Hello");
 		}
 

@@ -112,6 +112,15 @@ namespace PelvaVan.Tests
 				Assert.Contains ("txtDonationDate: \"" + day.ToString ("dd, MMM yyyy") + "\"", screen);
 			Donated (name, DateTime.Now);
 			device.Shows ("refresh srlRefreshDonation", "listDonation: 3 items");
+			// The answer comes after the user has left for Home.
+			device.Run ("wait 5000");
+			lock (Store.Transactions) {
+				device.Run ("refresh srlRefreshDonation");
+				device.Run ("tap imgMenu");
+				device.Run ("item lst_items 0");
+			}
+			System.Threading.Thread.Sleep (1000);
+			device.Shows ("wait 5000", "txtHeader: \"Home\"");
 		}
 
 		[Fact]
@@ -125,6 +134,10 @@ namespace PelvaVan.Tests
 			device.Run ("type edtFirstName Dina");
 			device.Shows ("tap txtEdit", "hud: Profile updated.");
 			Assert.Equal ("Dina", Util.CurrentUser.FirstName);
+			device.Run ("tap txtEdit");
+			device.Run ("type edtFirstName Rana");
+			Backend.Down (() => device.Shows ("tap txtEdit", "toast: Your profile could not be updated."));
+			Assert.Contains ("edtFirstName: \"Dina\" (disabled)", device.Screen ());
 			Assert.Equal ("Dina", SQLClient.Instance.GetUserByEmail (name).FirstName);
 			lock (Store.Users)
 				Assert.Equal ("Dina", (string)Store.Users.First (u => (string)u ["UserName"] == name) ["FirstName"]);

@@ -54,6 +54,22 @@ namespace PelvaVan.Tests
 		}
 
 		[Fact]
+		public void HomeDonateWithNoCampaignsStaysOnTheMenu ()
+		{
+			var campaigns = MobileService.Store.Catalogue ["Campaigns"];
+			MobileService.Store.Catalogue ["Campaigns"] = new JsonArray ();
+			global::Android.Host.Device device;
+			try {
+				device = Phone.AtMainMenu ();
+			} finally {
+				MobileService.Store.Catalogue ["Campaigns"] = campaigns;
+			}
+			var screen = device.Run ("tap btnDonate");
+			Assert.Contains ("== MainMenuActivity ==", screen);
+			Assert.DoesNotContain ("crash:", screen);
+		}
+
+		[Fact]
 		public void ProjectListFollowsTheCountryAndTheCart ()
 		{
 			var device = Phone.AtMainMenu ();
@@ -64,7 +80,12 @@ namespace PelvaVan.Tests
 			Assert.Contains ("imgFav [image: bmf_check]", device.Shows ("tap imgFav 0", "txtBadge: \"1\""));
 			Assert.DoesNotContain ("txtBadge", device.Shows ("tap imgFav 0", "imgFav [image: bmf_uncheck]"));
 			device.Run ("tap lnrHeader");
-			device.Shows ("item listMyProject 2", "txtTitle: \"Deep Well\"");
+			device.Run ("item listMyProject 3");
+			device.Run ("tap lnrHeader");
+			var empty = device.Shows ("item listMyProject 3", "\"No projects are available.\"");
+			Assert.Single (empty.Split ("No projects are available.").Skip (1));
+			device.Run ("tap lnrHeader");
+			Assert.DoesNotContain ("No projects", device.Shows ("item listMyProject 2", "txtTitle: \"Deep Well\""));
 			device.Shows ("item listProject 1", "== MediaDetailsActivity ==");
 		}
 

@@ -63,6 +63,7 @@ namespace PelvaVan.Android
 				// The parameterless Handler binds to the looper of the constructing thread, so
 				// scroll messages run on that thread.
 				this.handler = new MyHandler (this);
+				this.scroller = new CustomDurationScroller (this.Context);
 			} catch (Exception ex) {
 				System.Console.WriteLine ("AutoScrollViewPager->init" + ex.Message);
 			}
@@ -162,6 +163,7 @@ namespace PelvaVan.Android
 						this.isStopByTouch = true;
 						this.stopAutoScroll ();
 					} else if ((ev.Action == MotionEventActions.Up) && (this.isStopByTouch)) {
+						this.isStopByTouch = false;
 						this.startAutoScroll ();
 					}
 				}
@@ -219,7 +221,7 @@ namespace PelvaVan.Android
 						// The handler reschedules itself after every scroll, so scrolling
 						// continues until stopAutoScroll removes the pending message.
 						parent.scrollOnce ();
-						parent.sendScrollMessage (Utils.DEFAULT_INTERVAL);
+						parent.sendScrollMessage (parent.interval);
 						break;
 
 					default:

@@ -58,6 +58,15 @@ namespace PelvaVan.Android {
 			}
 		}
 
+		protected override void OnDestroy () {
+			try {
+				base.OnDestroy ();
+				(GetSystemService("sensor") as SensorManager).UnregisterListener(this);
+			} catch(Exception e) {
+				System.Console.WriteLine ("BaseActivity->OnDestroy->" + e.Message);
+			}
+		}
+
 		void ISensorEventListener.OnSensorChanged(SensorEvent e) {
 			try {
 				if (e.Sensor.Type == SensorType.Accelerometer) { //<-- Check if the sensor reading is from the accelerometer

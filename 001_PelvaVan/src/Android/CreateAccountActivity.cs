@@ -146,9 +146,9 @@ namespace PelvaVan.Android
                             // hide wait dialog
                             AndroidHUD.AndHUD.Shared.Dismiss();
                             // Compared case-insensitively, so "success" or "SUCCESS" also counts;
-                            // any other status, including a null one, shows access denied or
+                            // any other status, or no answer, shows access denied; a null status
                             // throws into the catch.
-                            if (jResponse.Status.Equals("Success",StringComparison.InvariantCultureIgnoreCase))
+                            if (jResponse != null && jResponse.Status.Equals("Success",StringComparison.InvariantCultureIgnoreCase))
                             {
                                 // The username is stored as the login, and the same username is
                                 // then passed to GetUserByEmail, so the lookup only works if the

@@ -183,8 +183,9 @@ namespace PelvaVan.Android
             }
         }
         /// <summary>
-        /// The API call runs on a new thread, and the list is rebuilt on the UI thread. Exceptions
-        /// thrown inside the thread are not caught by this try block.
+        /// The API call runs on a new thread, and the list is rebuilt on the UI thread unless the
+        /// fragment has been detached meanwhile. Exceptions thrown inside the thread are caught
+        /// there, since this try block does not see them.
         /// </summary>
         public void RefreshDonationApi()
         {
@@ -192,8 +193,18 @@ namespace PelvaVan.Android
             {
                 new System.Threading.Thread(new System.Threading.ThreadStart(async () =>
                 {
-                    await PelvaVan.Core.APIClient.Instance.GetAllPaymentHistory(Util.CurrentUser.UserID);
-                    Activity.RunOnUiThread(() => SetDonations());
+                    try
+                    {
+                        await PelvaVan.Core.APIClient.Instance.GetAllPaymentHistory(Util.CurrentUser.UserID);
+                        if (Activity != null)
+                        {
+                            Activity.RunOnUiThread(() => SetDonations());
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        System.Console.WriteLine("DonationFragment->RefreshDonationApi->" + ex.Message);
+                    }
                 })).Start();
             }
             catch (Exception ex)

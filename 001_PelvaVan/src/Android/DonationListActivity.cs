@@ -27,6 +27,7 @@ namespace PelvaVan.Android
 		TextView txtAmount;		
 		Button btnPay;
 		List<CartProject> lstProject;
+		TextView txtEmptyList;
 
 		protected override void OnCreate (Bundle bundle)
 		{
@@ -50,12 +51,9 @@ namespace PelvaVan.Android
 				FindViewById<TextView>(Resource.Id.lblTotal).SetTypeface(FontFactory.BoldSystemFont (this), TypefaceStyle.Normal);
 				btnPay.SetTypeface(FontFactory.BoldSystemFont (this), TypefaceStyle.Normal);
 
-				// Subscribes to the adapter's static event; the subscription is never removed, so
-				// each creation of this screen adds another handler.
-				DonationListAdapter.TableReloadEvent += () => 
-				{
-					ReloadData ();
-				};
+				// Subscribes to the adapter's static event; OnDestroy removes the subscription, so
+				// only live screens reload.
+				DonationListAdapter.TableReloadEvent += ReloadData;
 
 				// Arabic mirrors the total row: the label goes right and the amount left; in other
 				// languages the two swap sides.
@@ -137,6 +135,19 @@ namespace PelvaVan.Android
 			}
 		}
 
+		protected override void OnDestroy()
+		{
+			base.OnDestroy ();
+			try 
+			{
+				DonationListAdapter.TableReloadEvent -= ReloadData;
+			}
+			catch(System.Exception ex) 
+			{
+				System.Console.WriteLine ("DonationListActivity->OnDestroy->"  + ex.Message);
+			}
+		}
+
 		public override void OnBackPressed ()
 		{
 			base.OnBackPressed ();
@@ -212,6 +223,7 @@ namespace PelvaVan.Android
 				{
 					btnPay.Enabled = true;
 					lstDonation.Visibility = ViewStates.Visible;
+					FindViewById<RelativeLayout>(Resource.Id.rltProject).RemoveView(txtEmptyList);
 				}
 			}
 			catch(System.Exception ex) {
@@ -250,6 +262,7 @@ namespace PelvaVan.Android
 						btnPay.Enabled = true;
 
 					lstDonation.Visibility = ViewStates.Visible;
+					FindViewById<RelativeLayout>(Resource.Id.rltProject).RemoveView(txtEmptyList);
 				}
 			}
 			catch(System.Exception ex) 
@@ -259,24 +272,24 @@ namespace PelvaVan.Android
 		}
 
 		/// <summary>
-		/// Adds a new message view on each call; repeated empty reloads stack more than one message
-		/// in the layout.
+		/// Replaces the message view on each call, so repeated empty reloads show one message; a
+		/// reload with items removes it.
 		/// </summary>
 		private void EmptyView()
 		{
 			try
 			{
-				TextView txtEmptyList = new TextView(this);
+				RelativeLayout rltLayout = FindViewById<RelativeLayout>(Resource.Id.rltProject);
+				rltLayout.RemoveView(txtEmptyList);
+				txtEmptyList = new TextView(this);
 				RelativeLayout.LayoutParams paramsLine = new RelativeLayout.LayoutParams(RelativeLayout.LayoutParams.WrapContent,RelativeLayout.LayoutParams.WrapContent);
 				paramsLine.AddRule(LayoutRules.CenterInParent);
 				txtEmptyList.LayoutParameters = paramsLine;
 				txtEmptyList.Text = this.Resources.GetString(Resource.String.emptyMessage);
 				txtEmptyList.SetTypeface(FontFactory.SystemFont (this), TypefaceStyle.Normal);
 				txtEmptyList.SetTextColor(this.Resources.GetColor(Resource.Color.text_tab_color));
-				// The dp conversion result is given to TextSize, which Android reads as scaled
-				// pixels.
-				txtEmptyList.TextSize = Utils.DpToPixels (8);
-				RelativeLayout rltLayout = FindViewById<RelativeLayout>(Resource.Id.rltProject);
+				// The dp conversion result is in pixels, so it is set as a pixel size.
+				txtEmptyList.SetTextSize (global::Android.Util.ComplexUnitType.Px, Utils.DpToPixels (8));
 				rltLayout.AddView(txtEmptyList);
 			}
 			catch(System.Exception ex) 

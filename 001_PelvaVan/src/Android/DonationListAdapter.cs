@@ -17,8 +17,8 @@ namespace PelvaVan.Android
 	public class DonationListAdapter : BaseAdapter<CartProject>
 	{
 		/// <summary>
-		/// Static event: subscribers outlive a single adapter and activity, so every registered
-		/// handler fires on each delete.
+		/// Static event: subscribers outlive a single adapter; each cart screen stays subscribed
+		/// until it is destroyed, and every registered handler fires on each delete.
 		/// </summary>
 		public static event Action TableReloadEvent;
 		Activity _context;

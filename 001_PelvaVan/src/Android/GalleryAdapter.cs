@@ -73,6 +73,7 @@ namespace PelvaVan.Android
                         .Into(holder.imgGallery);
                 } catch (Exception ex)
                 {
+                    holder.imgGallery.SetImageResource(Resource.Drawable.noimage);
                     System.Console.Error.WriteLine ("Error : ImageUrl::" + ex.Message);
                 }
             } 

@@ -90,7 +90,7 @@ namespace PelvaVan.Android
                 // page change, so the click handler can read which campaign is showing.
                 btnDonate.Tag = pager.CurrentItem;
                 lstCampaign = SQLClient.Instance.GetAllCampaign();
-                homePagerAdapter = new HomePagerAdapter(FragmentManager, lstCampaign);
+                homePagerAdapter = new HomePagerAdapter(ChildFragmentManager, lstCampaign);
                 pager.Adapter = homePagerAdapter;
                 pager.startAutoScroll();
                 circlePageIndicatorHome.SetViewPager(pager);
@@ -115,8 +115,8 @@ namespace PelvaVan.Android
 
 
 
-                // With no campaigns the title and price stay at their layout defaults, but the
-                // donate button still works and will throw on indexing the empty list.
+                // With no campaigns the title and price stay at their layout defaults, and the
+                // donate button does nothing.
                 if (lstCampaign.Count > 0)
                 {
                     if (Utils.GetLanguage().Equals("ar"))
@@ -135,6 +135,8 @@ namespace PelvaVan.Android
 
                 btnDonate.Click += (object sender, EventArgs e) =>
                 {
+                    if (lstCampaign.Count == 0)
+                        return;
                     Button clickedButton = (Button)sender;
                     Intent intent = new Intent(Activity, typeof(SmsActivity));
                     intent.PutExtra("Amount", 50);

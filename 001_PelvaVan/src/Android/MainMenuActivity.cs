@@ -100,7 +100,9 @@ namespace PelvaVan.Android
 
                 SetMenuDetails();
 
-                txtHeader.Text = this.Resources.GetString(Resource.String.lbl_Home);
+                // Other fragments keep the header they set when they were shown.
+                if (fragment is HomeFragment)
+                    txtHeader.Text = this.Resources.GetString(Resource.String.lbl_Home);
                 txtHeader.SetTypeface(FontFactory.BoldSystemFont(this), global::Android.Graphics.TypefaceStyle.Normal);
             }
             catch (Exception ex)

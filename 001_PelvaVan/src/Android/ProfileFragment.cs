@@ -52,8 +52,7 @@ namespace PelvaVan.Android
 
 		public override View OnCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
 		{
-			// A raw layout id is used here instead of a Resource.Layout constant.
-			View view = LayoutInflater.From (Activity).Inflate (2130903063, null);
+			View view = LayoutInflater.From (Activity).Inflate (Resource.Layout.ProfileLayout, null);
 
 			try {
 				edtUserName = view.FindViewById<EditText> (Resource.Id.edtUserName);
@@ -272,15 +271,15 @@ namespace PelvaVan.Android
 					// so it never stays on screen after a call that throws.
 					AndHUD.Shared.Dismiss ();
 
-					if (response.Status != null && response.Status.Equals ("Success", StringComparison.InvariantCultureIgnoreCase)) {
+					if (response != null && response.Status != null && response.Status.Equals ("Success", StringComparison.InvariantCultureIgnoreCase)) {
 						// The local user is reloaded by the text in the user-name field, passed to
 						// a lookup by email.
 						Core.Util.CurrentUser = Core.SQLClient.Instance.GetUserByEmail (edtUserName.Text);
 
 						AndHUD.Shared.ShowSuccessWithStatus (Activity, response.Message, MaskType.Clear, TimeSpan.FromSeconds (3));
 					} else {
-						// On a failed update the fields are refilled from the unchanged current
-						// user.
+						// On a failed update, or no answer, the fields are refilled from the
+						// unchanged current user.
 						edtUserName.Text = Core.Util.CurrentUser.UserName;
 						edtEmail.Text = Core.Util.CurrentUser.Email;
 						edtFirstName.Text = Core.Util.CurrentUser.FirstName;

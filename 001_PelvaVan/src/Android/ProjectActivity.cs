@@ -7,6 +7,7 @@ using Android.Content;
 using Android.Content.PM;
 using Android.Graphics;
 using Android.Runtime;
+using Android.Util;
 using Android.Views;
 using Android.Widget;
 using Android.OS;
@@ -29,6 +30,7 @@ namespace PelvaVan.Android
 		TextView txtHeader;
 		CountryListDialog dialog;
 		bool isDialogOpen;
+		LinearLayout layEmpty;
 
 		protected override void OnCreate (Bundle bundle)
 		{
@@ -230,7 +232,10 @@ namespace PelvaVan.Android
 						EmptyView();
 					}
 					else
+					{
 						listProject.Visibility=ViewStates.Visible;
+						FindViewById<LinearLayout> (Resource.Id.linearProject).RemoveView (layEmpty);
+					}
 				}
 				else
 				{
@@ -289,6 +294,7 @@ namespace PelvaVan.Android
 				else
 				{
 					listProject.Visibility=ViewStates.Visible;
+					FindViewById<LinearLayout> (Resource.Id.linearProject).RemoveView (layEmpty);
 				}
 			}
 			catch(Exception ex)
@@ -298,8 +304,8 @@ namespace PelvaVan.Android
 		}
 		
 		/// <summary>
-		/// Each call appends another "no data" block to the container and never removes the old
-		/// one, so repeated empty loads stack messages.
+		/// Each call replaces the "no data" block in the container, so repeated empty loads show
+		/// one message; a load with projects removes it.
 		/// </summary>
 		private void EmptyView()
 		{
@@ -313,7 +319,7 @@ namespace PelvaVan.Android
 				txtEmpty.SetTypeface (FontFactory.SystemFont(this), TypefaceStyle.Normal);
 				txtEmpty.Gravity = GravityFlags.Center;
 				txtEmpty.SetTextColor (Resources.GetColor (Resource.Color.colorHint));
-				txtEmpty.TextSize = Utils.DpToPixels (8);
+				txtEmpty.SetTextSize (ComplexUnitType.Px, Utils.DpToPixels (8));
 
 				LinearLayout lay = new LinearLayout (this);
 				layoutParams = new LinearLayout.LayoutParams (LinearLayout.LayoutParams.MatchParent,LinearLayout.LayoutParams.MatchParent);
@@ -322,7 +328,8 @@ namespace PelvaVan.Android
 				lay.AddView (txtEmpty);
 
 				LinearLayout card_li = FindViewById<LinearLayout> (Resource.Id.linearProject);
-				card_li.AddView (lay);
+				card_li.RemoveView (layEmpty);
+				card_li.AddView (layEmpty = lay);
 			}
 			catch(Exception ex)
 			{

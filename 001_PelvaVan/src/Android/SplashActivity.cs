@@ -129,7 +129,7 @@ namespace PelvaVan.Android
                     }
                     else if (intent.HasExtra("UNREGISTER_EVENT"))
                     {
-                        doOnUnregisteredError(intent.Extras.GetString("UNREGISTER_EVENT"));
+                        doOnUnregistered(intent.Extras.GetString("UNREGISTER_EVENT"));
                     }
                     else if (intent.HasExtra("REGISTER_ERROR_EVENT"))
                     {
@@ -137,7 +137,7 @@ namespace PelvaVan.Android
                     }
                     else if (intent.HasExtra("UNREGISTER_ERROR_EVENT"))
                     {
-                        doOnUnregistered(intent.Extras.GetString("UNREGISTER_ERROR_EVENT"));
+                        doOnUnregisteredError(intent.Extras.GetString("UNREGISTER_ERROR_EVENT"));
                     }
 
                     resetIntentValues();
@@ -170,18 +170,17 @@ namespace PelvaVan.Android
 
         public void doOnRegisteredError(string errorId)
         {
-            // Writes the resource id number, not the text.
-            System.Console.WriteLine(Resource.String.register_error);
+            System.Console.WriteLine(GetString(Resource.String.register_error) + " " + errorId);
         }
 
         public void doOnUnregistered(string registrationId)
         {
-            System.Console.WriteLine(Resource.String.unregister_sucessfull);
+            System.Console.WriteLine(GetString(Resource.String.unregister_sucessfull));
         }
 
         public void doOnUnregisteredError(string errorId)
         {
-            System.Console.WriteLine(Resource.String.unregister_error);
+            System.Console.WriteLine(GetString(Resource.String.unregister_error) + " " + errorId);
         }
 
         // The payload's "u" field must itself be a JSON object string; an "r","g","b" trio in it

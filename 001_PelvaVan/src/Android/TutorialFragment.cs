@@ -30,7 +30,7 @@ namespace PelvaVan.Android
 				var layoutHedderMenu = Activity.FindViewById<RelativeLayout>(Resource.Id.layoutHedderMenu);
 				layoutHedderMenu.Visibility = ViewStates.Gone;
 				btnSkip.SetTypeface(FontFactory.BoldSystemFont(Activity), TypefaceStyle.Normal);
-				TutorialPagerAdapter adapter = new TutorialPagerAdapter(FragmentManager);
+				TutorialPagerAdapter adapter = new TutorialPagerAdapter(ChildFragmentManager);
 				pager.Adapter = adapter;
 				indicator.SetViewPager(pager);
 				// Density converts dp to pixels. At density 2 the dot radius is 6 px and the

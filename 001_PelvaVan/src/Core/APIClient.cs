@@ -283,8 +283,8 @@ namespace PelvaVan.Core
 				obj.Add("Message", message);
 				obj.Add("Name", name);
 				obj.Add("Title", title);
-				var task = ProcessRequestAsync<JResponse>("ContactUs", "application/json", obj);
-				return task.ToString();
+				var response = await ProcessRequestAsync<JResponse>("ContactUs", "application/json", obj);
+				return response != null ? response.ToString() : null;
 				
 			}
 			catch (Exception x)

@@ -90,7 +90,7 @@ namespace PelvaVan.Core
         /// </summary>
         public void RunInTransaction(Action action)
         {
-            lock (SyncObject)
+            lock (conn)
             {
                 conn.RunInTransaction(action);
             }
@@ -100,7 +100,7 @@ namespace PelvaVan.Core
 		#region Create DB	
 		public void CreateDB()
 		{
-            lock (SyncObject)
+            lock (conn)
             {
                 // CreateTable only creates a table when it is missing, so calling this again keeps
                 // the rows already stored.
@@ -115,7 +115,7 @@ namespace PelvaVan.Core
 
         public void CloseConnection()
         {
-            lock (SyncObject)
+            lock (conn)
             {
                 conn.Close();
                 conn.Dispose();
@@ -131,7 +131,7 @@ namespace PelvaVan.Core
 		/*Core*/
 		//User
 		public User GetUserByEmail(string username){
-			// These methods lock on the connection object itself, not on SyncObject.
+			// These methods lock on the connection object itself, as every use of conn does.
 			lock (conn) {
 				// The argument is matched against both UserName and Email. When several rows
 				// match, the first one is returned; when none match, the result is null.

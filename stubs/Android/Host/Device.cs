@@ -209,6 +209,7 @@ namespace Android.Host
             foreach (var d in activity.Dialogs.ToList())
                 d.Dismiss();
             Stack.Remove(activity);
+            activity.PerformDestroy();
         }
 
         internal void Finish(Activity activity)
