@@ -12,7 +12,7 @@ using Squareup.Picasso;
 namespace PelvaVan.Android
 {
 	/// <summary>
-	/// Only one row's map preview is open at a time. flag holds that row's position, or -1 when
+	/// Only one row's map preview is open at a time. openPosition holds that row's position, or -1 when
 	/// none is open.
 	/// </summary>
 	public class LocationAdapter : BaseAdapter<Location>
@@ -20,7 +20,7 @@ namespace PelvaVan.Android
         private Activity _context;
         private List<Location> _items;
         private string phoneno;
-        private int flag = -1;
+        private int openPosition = -1;
 
 		public LocationAdapter(Activity context, List<Location> items):base ()
 		{
@@ -81,13 +81,13 @@ namespace PelvaVan.Android
                             {
                                 // Opening only records the position and rebinds all rows, so any
                                 // other open preview closes in the same pass.
-                                flag = lnr.Id;
+                                openPosition = lnr.Id;
                                 NotifyDataSetChanged();
                             }
                             else
                             {
                                 // Closing acts on this holder directly, without a rebind.
-                                flag = -1;
+                                openPosition = -1;
                                 holder.lnrMap.Selected = false;
                                 holder.lnrMapView.Visibility = ViewStates.Gone;
                             }
@@ -119,12 +119,12 @@ namespace PelvaVan.Android
                     view.Tag = holder;
 				}
 
-                // Set Image and text based on flag
+                // Set Image and text based on openPosition
                 try 
                 {
                     // This runs on every bind so a recycled view from an expanded row does not
                     // stay expanded elsewhere.
-                    if(flag != -1 && flag == position)
+                    if(openPosition != -1 && openPosition == position)
                     {
                         holder.lnrMap.Selected = true;
                         holder.lnrMapView.Visibility = ViewStates.Visible;
@@ -198,10 +198,10 @@ namespace PelvaVan.Android
 
                 // The positive and negative buttons only exist after Show, so they are fetched
                 // after it. Their click handlers replace the empty builder delegates.
-                Button btnReAuth = dialog.GetButton((int)DialogButtonType.Positive);
+                Button btnDial = dialog.GetButton((int)DialogButtonType.Positive);
                 Button btnCancel = dialog.GetButton((int)DialogButtonType.Negative);  
 
-                btnReAuth.Click += (sender1, args1) => {
+                btnDial.Click += (sender1, args1) => {
                     dialog.Dismiss();
 
                     var uri = global::Android.Net.Uri.Parse ("tel:" + phoneno);

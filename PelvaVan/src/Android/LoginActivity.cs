@@ -109,8 +109,8 @@ namespace PelvaVan.Android
 					AndHUD.Shared.Show(this, Resources.GetString(Resource.String.loggingin), maskType: MaskType.Black);
 					// The username is trimmed for both the login and the local lookup below, but
 					// the password is sent exactly as typed.
-					bool _isTrue = await APIClient.Instance.Login(edtUsername.Text.Trim(),edtPassword.Text);
-					if(_isTrue == true)
+					bool _isLoggedIn = await APIClient.Instance.Login(edtUsername.Text.Trim(),edtPassword.Text);
+					if(_isLoggedIn)
 					{
                         // The user is read back from local storage by the trimmed email, so this
                         // relies on a successful Login having saved that record.
@@ -140,7 +140,7 @@ namespace PelvaVan.Android
                             Finish();
                         }
 						
-						_isTrue = false;
+						_isLoggedIn = false;
 						AndHUD.Shared.Dismiss ();
 					}
 					else

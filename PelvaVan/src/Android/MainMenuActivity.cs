@@ -24,7 +24,7 @@ namespace PelvaVan.Android
         private DrawerLayout _drawerLayout;
         private ImageView imgMenu;
         private global::Android.Support.V4.App.Fragment fragment;
-        private global::Android.Support.V4.App.FragmentTransaction frgmngr;
+        private global::Android.Support.V4.App.FragmentTransaction transaction;
         private TextView txtHeader, txtEdit;
         private ListView lstLeftMenu;
         private MenuAdapter _menuAdapter;
@@ -315,9 +315,9 @@ namespace PelvaVan.Android
                 {
                     return;
                 }
-                frgmngr = this.SupportFragmentManager.BeginTransaction();
+                transaction = this.SupportFragmentManager.BeginTransaction();
                 this.SupportInvalidateOptionsMenu();
-                frgmngr.Replace(Resource.Id.content_frame, fragment).Commit();
+                transaction.Replace(Resource.Id.content_frame, fragment).Commit();
                 if (_drawerLayout.IsDrawerOpen(GravityCompat.Start))
                 {
                     _drawerLayout.CloseDrawer(GravityCompat.Start);

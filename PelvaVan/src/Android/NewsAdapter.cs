@@ -18,7 +18,7 @@ namespace PelvaVan.Android
 	{
 		private readonly Activity _context;
 		private readonly Dictionary<string, List<News>> _dicItems;
-		private readonly List<News> _lstGallaryItem;
+		private readonly List<News> _lstNews;
 
 		public NewsAdapter(Activity context, Dictionary<string, List<News>> dicItems):base ()
 		{
@@ -44,15 +44,15 @@ namespace PelvaVan.Android
                     _news = null;
                 }
             }
-            _lstGallaryItem = lstNews;
+            _lstNews = lstNews;
 		}
 
 		public override int Count {
-			get { return _lstGallaryItem.Count;}
+			get { return _lstNews.Count;}
 		}
 
 		public override News this [int index] {
-			get { return _lstGallaryItem [index]; }
+			get { return _lstNews [index]; }
 		}
 
 		public override long GetItemId (int position)
@@ -98,7 +98,7 @@ namespace PelvaVan.Android
                 try 
                 {                
                     Picasso.With(_context)
-                        .Load(_lstGallaryItem[position].NewsImageURL)
+                        .Load(_lstNews[position].NewsImageURL)
                         .Error(Resource.Drawable.noimage)
                         .Placeholder(Resource.Drawable.noimage)
                         .Into(vh.imgNews);
@@ -107,8 +107,8 @@ namespace PelvaVan.Android
                     Console.Error.WriteLine ("Error : ImageUrl::" + ex.Message);
                 }
 
-                vh.txtTitle.Text = _lstGallaryItem[position].Title;
-                vh.txtDescription.Text = _lstGallaryItem[position].Description;
+                vh.txtTitle.Text = _lstNews[position].Title;
+                vh.txtDescription.Text = _lstNews[position].Description;
 
             } catch (Exception ex)
             {
@@ -137,7 +137,7 @@ namespace PelvaVan.Android
 
             // Must use the same format as GetHeaderId, or rows grouped under one header would show
             // a different label.
-            vh.txtNewsDate.Text = _lstGallaryItem[position].NewsDate.ToString("dd MMM. yyyy");
+            vh.txtNewsDate.Text = _lstNews[position].NewsDate.ToString("dd MMM. yyyy");
 			return convertView;
 		}
 
@@ -145,7 +145,7 @@ namespace PelvaVan.Android
 		{
             // Items whose dates format the same, for example 05 Mar. 2024, share one sticky
             // header.
-            return _lstGallaryItem[position].NewsDate.ToString("dd MMM. yyyy");
+            return _lstNews[position].NewsDate.ToString("dd MMM. yyyy");
 		}
 
 		public class HeaderViewHolder : Java.Lang.Object

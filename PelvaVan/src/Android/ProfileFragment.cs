@@ -340,11 +340,11 @@ namespace PelvaVan.Android
 					} else if (t.IsCanceled) {
 						System.Console.WriteLine ("Canceled");
 					} else {
-						var obj = JToken.Parse (t.Result.GetResponseText ());
+						var profile = JToken.Parse (t.Result.GetResponseText ());
 
-						System.Console.WriteLine ("Logged in as " + obj["name"]);
+						System.Console.WriteLine ("Logged in as " + profile["name"]);
 
-						var id = obj["id"].ToString ().Replace ("\"", string.Empty);
+						var id = profile["id"].ToString ().Replace ("\"", string.Empty);
 
 						if (string.IsNullOrWhiteSpace (accessToken)) {
 							// The toggle shows linked only when a non-blank token came back, and

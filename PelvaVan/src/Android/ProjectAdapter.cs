@@ -117,9 +117,9 @@ namespace PelvaVan.Android
 				string amount = item.Amount.ToString();
 				// For an amount of 5 the text reads "5 " followed by the currency string, and only
 				// the "5" is made bold and 1.4 times larger.
-				string sampletext= string.Format("{0} {1}", amount, _context.Resources.GetString (Resource.String.kd));
+				string amountText= string.Format("{0} {1}", amount, _context.Resources.GetString (Resource.String.kd));
 
-				holder.txtAmount.TextFormatted = Utils.SetBoldTextIncreseSize(amount, sampletext, 1.4f, _context);
+				holder.txtAmount.TextFormatted = Utils.SetBoldTextIncreseSize(amount, amountText, 1.4f, _context);
 
 				if (SQLClient.Instance.GetProjectIsCheckout (item)) {
 					holder.imgFav.SetImageResource (Resource.Drawable.bmf_check);

@@ -61,9 +61,9 @@ namespace PelvaVan.Android
             base.OnResume();
             try
             {
-                btnArabic.Click += btnArabicClick;
-                // Both buttons use btnArabicClick; the sender's tag decides which language is set.
-                btnEnglish.Click += btnArabicClick;
+                btnArabic.Click += btnLanguageClick;
+                // Both buttons use btnLanguageClick; the sender's tag decides which language is set.
+                btnEnglish.Click += btnLanguageClick;
             }
             catch (Exception ex)
             {
@@ -76,8 +76,8 @@ namespace PelvaVan.Android
             base.OnPause();
             try
             {
-                btnArabic.Click -= btnArabicClick;
-                btnEnglish.Click -= btnArabicClick;
+                btnArabic.Click -= btnLanguageClick;
+                btnEnglish.Click -= btnLanguageClick;
             }
             catch (Exception ex)
             {
@@ -91,7 +91,7 @@ namespace PelvaVan.Android
         /// Async void, so exceptions after the await only reach the catches inside this method; the
         /// inner catch dismisses the HUD so it is not left spinning on failure.
         /// </summary>
-        private async void btnArabicClick(object sender, EventArgs e)
+        private async void btnLanguageClick(object sender, EventArgs e)
         {
             try
             {
@@ -142,7 +142,7 @@ namespace PelvaVan.Android
             }
             catch (Exception ex)
             {
-                Console.WriteLine("SelectLanguageActivity->btnArabicClick->" + ex.Message);
+                Console.WriteLine("SelectLanguageActivity->btnLanguageClick->" + ex.Message);
             }
         }
 

@@ -13,13 +13,13 @@ namespace PelvaVan.Android
     {
         Activity _context;
         List<Campaign> _items;
-        global::Android.App.AlertDialog _alretDialog;
-        public ShakeAdapter(global::Android.App.AlertDialog alretDialog, Activity currentContext,
+        global::Android.App.AlertDialog _alertDialog;
+        public ShakeAdapter(global::Android.App.AlertDialog alertDialog, Activity currentContext,
                    List<Campaign> items)
         {
             _context = currentContext;
             _items = items;
-            _alretDialog = alretDialog;
+            _alertDialog = alertDialog;
         }
 
         public override long GetItemId(int position)
@@ -65,8 +65,8 @@ namespace PelvaVan.Android
                         _context.StartActivity(i);
                         // The dialog is optional. When one is given, it is closed once the SMS
                         // screen has been started.
-                        if (_alretDialog != null)
-                            _alretDialog.Dismiss();
+                        if (_alertDialog != null)
+                            _alertDialog.Dismiss();
                         Utils.EnterBottomTopAnim(_context);
                     };
                     view.Tag = holder;

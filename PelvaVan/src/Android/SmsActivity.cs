@@ -173,9 +173,9 @@ namespace PelvaVan.Android
 		{
 			try 
 			{
-				ImageView imgSlider = (ImageView)sender;
+				ImageView imgServer = (ImageView)sender;
 
-				if (imgSlider.Tag.Equals (0)) 
+				if (imgServer.Tag.Equals (0)) 
 				{
 					_isDuServer = true;
 					imgServer1.SetImageResource (Resource.Drawable.sms_du_checked_box);

@@ -57,9 +57,9 @@ namespace PelvaVan.Android
                     PelvaVanAPI();
                     var _shared = Application.Context.GetSharedPreferences(Application.Context.PackageName, FileCreationMode.Private);
                     Util.CurrentUser = SQLClient.Instance.GetUserByEmail(_shared.GetString("UserName", string.Empty));
-                    var activity1 = new Intent(this, typeof(MainMenuActivity));
-                    activity1.AddFlags(ActivityFlags.ClearTop);
-                    StartActivity(activity1);
+                    var mainMenuIntent = new Intent(this, typeof(MainMenuActivity));
+                    mainMenuIntent.AddFlags(ActivityFlags.ClearTop);
+                    StartActivity(mainMenuIntent);
                 }
                 else
                 {
@@ -69,9 +69,9 @@ namespace PelvaVan.Android
                     {
                         PelvaVanAPI();
                         Util.CurrentUser = null;
-                        var activity1 = new Intent(this, typeof(MainMenuActivity));
-                        activity1.AddFlags(ActivityFlags.ClearTop);
-                        StartActivity(activity1);
+                        var mainMenuIntent = new Intent(this, typeof(MainMenuActivity));
+                        mainMenuIntent.AddFlags(ActivityFlags.ClearTop);
+                        StartActivity(mainMenuIntent);
                     }
                     else
                     {
@@ -79,9 +79,9 @@ namespace PelvaVan.Android
                         // branch calls Finish directly; the others rely on NoHistory.
                         System.Action goToNextActivity = () => {
 
-                            var activity2 = new Intent(this, typeof(SelectLanguageActivity));
-                            activity2.AddFlags(ActivityFlags.ClearTop);
-                            StartActivity(activity2);
+                            var languageIntent = new Intent(this, typeof(SelectLanguageActivity));
+                            languageIntent.AddFlags(ActivityFlags.ClearTop);
+                            StartActivity(languageIntent);
                             Finish();
                         };
 
@@ -194,8 +194,8 @@ namespace PelvaVan.Android
             try
             {
                 //Will only work for objects, not for arrays
-                Org.Json.JSONObject obj = new Org.Json.JSONObject(message);
-                Org.Json.JSONObject cstm = new Org.Json.JSONObject(obj.GetString("u"));
+                Org.Json.JSONObject payload = new Org.Json.JSONObject(message);
+                Org.Json.JSONObject cstm = new Org.Json.JSONObject(payload.GetString("u"));
 
                 /*Making the background color non-transparent*/
                 if (cstm.Has("r") && cstm.Has("g") && cstm.Has("b"))

@@ -152,10 +152,10 @@ namespace PelvaVan.Android
 
 		public override global::Android.Views.View OnCreateView (global::Android.Views.LayoutInflater inflater, global::Android.Views.ViewGroup container, global::Android.OS.Bundle savedInstanceState)
 		{
-            ViewGroup _fragment = (ViewGroup)inflater.Inflate (Resource.Layout.pager_fragment, null); 
+            ViewGroup view = (ViewGroup)inflater.Inflate (Resource.Layout.pager_fragment, null); 
 			try 
 			{
-				(_fragment as View).FindViewById<ImageView> (Resource.Id.imageView).SetImageResource (imageSource);
+				(view as View).FindViewById<ImageView> (Resource.Id.imageView).SetImageResource (imageSource);
 
                 // 화면 회전일때 self destroy를 방지.
                 RetainInstance = true;
@@ -164,7 +164,7 @@ namespace PelvaVan.Android
 			{
 				System.Console.WriteLine ("PagerFragment->OnCreateView" + ex.Message);
 			}
-			return _fragment;
+			return view;
 		}
 	}
 }

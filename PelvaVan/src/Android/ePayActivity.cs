@@ -85,16 +85,16 @@ namespace PelvaVan.Android
                 dialog.Show();
                 // GetButton returns buttons only after Show, so the handlers are attached
                 // afterwards.
-                Button b = dialog.GetButton((int)DialogButtonType.Positive);
-                Button n = dialog.GetButton((int)DialogButtonType.Negative);
-                b.Click += delegate
+                Button btnOk = dialog.GetButton((int)DialogButtonType.Positive);
+                Button btnCancel = dialog.GetButton((int)DialogButtonType.Negative);
+                btnOk.Click += delegate
                 {
                     dialog.Dismiss();
                     // Confirming leaves the payment page entirely. Cancel only closes the dialog.
                     Finish();
                     Utils.ExitAnim(this);
                 };
-                n.Click += delegate
+                btnCancel.Click += delegate
                 {
                     dialog.Dismiss();
                 };
@@ -130,28 +130,28 @@ namespace PelvaVan.Android
 				// The HUD stays up until the first page finishes loading, or until the request
 				// fails or returns nothing.
 				AndHUD.Shared.Show (this, Resources.GetString(Resource.String.Loading) , -1, MaskType.Black, null, null);
-				List<CartProject> arrDonationAmout = SQLClient.Instance.GetAllProjectIsCheckout();
+				List<CartProject> cartProjects = SQLClient.Instance.GetAllProjectIsCheckout();
 				JObject jObject = new JObject ();
 				JArray jArray = new JArray ();
 				// This is the sum of the item amounts. For example, items of 50 and 25 give 75.
 				double totamount = 0;
-				foreach (CartProject project in arrDonationAmout)
+				foreach (CartProject project in cartProjects)
 				{
-					JObject jObject2 = new JObject ();
-					jObject2.Add ("Amount", project.Amount);
-					jObject2.Add ("CountryID", project.CountryID);
-					jObject2.Add ("DescriptionAR", string.Empty);
-					jObject2.Add ("DescriptionEN", project.DescriptionEN);
-					jObject2.Add ("DonationDate", @"/Date(928135200000+0400)/");
-					jObject2.Add ("DonationItemCountryID", project.DonationItemCountryID);
-					jObject2.Add ("DonationItemID", 1);
-					jObject2.Add ("DonationTypeID", project.DonationTypeID);
-					jObject2.Add ("ImagePath", project.ImagePath);
-					jObject2.Add ("NameAR", project.NameAR);
-					jObject2.Add ("NameEN", project.NameEN);
-					jObject2.Add ("NoOfItems", 1);
-					jObject2.Add ("SmallImagePath", project.SmallImagePath);
-					jArray.Add (jObject2);
+					JObject jItem = new JObject ();
+					jItem.Add ("Amount", project.Amount);
+					jItem.Add ("CountryID", project.CountryID);
+					jItem.Add ("DescriptionAR", string.Empty);
+					jItem.Add ("DescriptionEN", project.DescriptionEN);
+					jItem.Add ("DonationDate", @"/Date(928135200000+0400)/");
+					jItem.Add ("DonationItemCountryID", project.DonationItemCountryID);
+					jItem.Add ("DonationItemID", 1);
+					jItem.Add ("DonationTypeID", project.DonationTypeID);
+					jItem.Add ("ImagePath", project.ImagePath);
+					jItem.Add ("NameAR", project.NameAR);
+					jItem.Add ("NameEN", project.NameEN);
+					jItem.Add ("NoOfItems", 1);
+					jItem.Add ("SmallImagePath", project.SmallImagePath);
+					jArray.Add (jItem);
 					totamount += project.Amount;
 				}
 				jObject.Add ("DonationAmount", totamount);
