@@ -40,11 +40,11 @@ namespace PelvaVan.Android
 				btnSkip = FindViewById<Button>(Resource.Id.btn_skip);
 
 				/*---Set Helvetica NeueLight Font---*/
-				(edtUsername as TextView).SetTypeface(FontFactory.HelveticaNeueFont (this), TypefaceStyle.Normal);
-				(edtPassword as TextView).SetTypeface(FontFactory.HelveticaNeueFont (this), TypefaceStyle.Normal);
-				(btnLogin as TextView).SetTypeface(FontFactory.BoldSystemFont (this), TypefaceStyle.Normal);
+				edtUsername.SetTypeface(FontFactory.HelveticaNeueFont (this), TypefaceStyle.Normal);
+				edtPassword.SetTypeface(FontFactory.HelveticaNeueFont (this), TypefaceStyle.Normal);
+				btnLogin.SetTypeface(FontFactory.BoldSystemFont (this), TypefaceStyle.Normal);
 
-				(btnSkip as TextView).SetTypeface(FontFactory.BoldSystemFont (this), TypefaceStyle.Normal);
+				btnSkip.SetTypeface(FontFactory.BoldSystemFont (this), TypefaceStyle.Normal);
 
 				string strDoyounot = Resources.GetString (Resource.String.doyounot);
 				string strHave = Resources.GetString(Resource.String.have);

@@ -33,14 +33,12 @@ namespace PelvaVan.Android
             {
                 for (int i = 0; i < item.Value.Count; i++)
                 {
-                    News _temp = new News();
                     // The News objects from the dictionary are changed in place: NewsDate is
                     // overwritten from the key. Convert.ToDateTime throws on a key it cannot
                     // parse, which aborts construction.
                     _news = item.Value[i];
                     _news.NewsDate = Convert.ToDateTime(item.Key);
-                    _temp = _news;
-                    lstNews.Add(_temp);
+                    lstNews.Add(_news);
                     _news = null;
                 }
             }
@@ -80,9 +78,9 @@ namespace PelvaVan.Android
                     // For "ar" the back arrow is mirrored for right-to-left layout. Both branches
                     // set RotationY so a reused view never keeps an old value.
                     if (Utils.GetLanguage ().Equals ("ar")) {
-                        (vh.imgBackList as View).RotationY = 180f;
+                        vh.imgBackList.RotationY = 180f;
                     } else {
-                        (vh.imgBackList as View).RotationY = 0f;
+                        vh.imgBackList.RotationY = 0f;
                     }
 
                     convertView.Tag = vh;

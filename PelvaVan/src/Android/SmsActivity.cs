@@ -267,7 +267,7 @@ namespace PelvaVan.Android
 				Intent sendIntent = new Intent(Intent.ActionView);
 				sendIntent.SetType("vnd.android-dir/mms-sms");
 				sendIntent.PutExtra("address", number); 
-				sendIntent.PutExtra("sms_body",Intent.GetStringExtra ("strMsg"));
+				sendIntent.PutExtra("sms_body",strMsg);
 				StartActivity(sendIntent);
 			}
 			catch (System.Exception ex) 

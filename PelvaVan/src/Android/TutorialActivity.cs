@@ -32,7 +32,7 @@ namespace PelvaVan.Android
 				CirclePageIndicatorPager _circleIndicator = FindViewById<CirclePageIndicatorPager> (Resource.Id.indicator);
 				btnSkip = FindViewById<Button>(Resource.Id.btn_skip);
 
-				(btnSkip as TextView).SetTypeface(FontFactory.BoldSystemFont (this), TypefaceStyle.Normal);
+				btnSkip.SetTypeface(FontFactory.BoldSystemFont (this), TypefaceStyle.Normal);
 
 				TutorialPagerAdapter vpAdapter = new TutorialPagerAdapter(base.SupportFragmentManager);
 				_vpImageControl.Adapter = vpAdapter;
@@ -155,7 +155,7 @@ namespace PelvaVan.Android
             ViewGroup view = (ViewGroup)inflater.Inflate (Resource.Layout.pager_fragment, null); 
 			try 
 			{
-				(view as View).FindViewById<ImageView> (Resource.Id.imageView).SetImageResource (imageSource);
+				view.FindViewById<ImageView> (Resource.Id.imageView).SetImageResource (imageSource);
 
                 // 화면 회전일때 self destroy를 방지.
                 RetainInstance = true;
