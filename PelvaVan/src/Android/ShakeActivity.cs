@@ -5,6 +5,7 @@ using System.Linq;
 using Android.App;
 using Android.Content;
 using Android.OS;
+using Android.Views;
 using Android.Widget;
 using Android.Graphics;
 using PelvaVan.Core;
@@ -37,9 +38,9 @@ namespace PelvaVan.Android
         {
             base.OnCreate(bundle);
 
-            // -1 is MatchParent for both width and height, so the dialog fills the screen instead
+            // MatchParent for both width and height makes the dialog fill the screen instead
             // of wrapping its content.
-            this.Window.SetLayout(-1, -1);
+            this.Window.SetLayout(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
 
             SetContentView(Resource.Layout.shake_activity);
 
