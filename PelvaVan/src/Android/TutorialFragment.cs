@@ -78,7 +78,7 @@ namespace PelvaVan.Android
 				Activity.StartActivity (typeof(MainMenuActivity));
 				Utils.EnterAnim (Activity);
 			} catch (System.Exception ex) {
-				System.Console.Error.WriteLine ("btnSkipClick->OnPause" + ex.Message);
+				System.Console.Error.WriteLine ("TutorialFragment->btnSkipClick" + ex.Message);
 			}
 		}
 	}
