@@ -41,10 +41,10 @@ namespace Java.Interop {
 		/// </summary>
 		static Type Lookup (string[] mappings, string javaType)
 		{
-			string r = TypeManager.LookupTypeMapping (mappings, javaType);
+			string managedType = TypeManager.LookupTypeMapping (mappings, javaType);
 			// Type.GetType with a name that has no assembly qualifier only searches the calling
 			// assembly and the core library, so every mapped type must live in this assembly.
-			return r == null ? null : Type.GetType (r);
+			return managedType == null ? null : Type.GetType (managedType);
 		}
 		
 		static Type lookup_com_seldevel_android_push_package (string klass)
