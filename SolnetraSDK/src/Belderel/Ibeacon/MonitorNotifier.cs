@@ -9,11 +9,11 @@ namespace Com.Belderel.Ibeacon {
 		
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.belderel.ibeacon']/interface[@name='MonitorNotifier']/field[@name='INSIDE']"
 		[Register ("INSIDE")]
-		public const int Inside = (int) 1;
+		public const int Inside = 1;
 		
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.belderel.ibeacon']/interface[@name='MonitorNotifier']/field[@name='OUTSIDE']"
 		[Register ("OUTSIDE")]
-		public const int Outside = (int) 0;
+		public const int Outside = 0;
 
 		/// <summary>
 		/// Internal constructor so only this assembly can derive; the type exists to hold the

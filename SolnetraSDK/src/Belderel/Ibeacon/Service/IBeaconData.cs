@@ -19,8 +19,7 @@ namespace Com.Belderel.Ibeacon.Service
                     CREATOR_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "CREATOR", "Landroid/os/Parcelable$Creator;");
                 // A fresh local reference is fetched on every get, and ownership passes to the
                 // returned wrapper, so callers receive a new wrapper each time.
-                nint g = JNIEnv.GetStaticObjectField(class_ref, CREATOR_jfieldId);
-                return Java.Lang.Object.GetObject<Android.OS.IParcelableCreator>(g, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<Android.OS.IParcelableCreator>(JNIEnv.GetStaticObjectField(class_ref, CREATOR_jfieldId), JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -143,8 +142,7 @@ namespace Com.Belderel.Ibeacon.Service
                 __args[0] = new JValue(native_p0);
                 // The returned local reference is handed to the wrapper collection, which owns it
                 // from here on.
-                System.Collections.Generic.ICollection<IBeacon> __rsval = Android.Runtime.JavaCollection<IBeacon>.FromJniHandle(JNIEnv.CallStaticObjectMethod(class_ref, id_fromIBeaconDatas_Ljava_util_Collection_, __args), JniHandleOwnership.TransferLocalRef);
-                return __rsval;
+                return Android.Runtime.JavaCollection<IBeacon>.FromJniHandle(JNIEnv.CallStaticObjectMethod(class_ref, id_fromIBeaconDatas_Ljava_util_Collection_, __args), JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -167,8 +165,7 @@ namespace Com.Belderel.Ibeacon.Service
                 JValue* __args = stackalloc JValue[1];
                 __args[0] = new JValue(native_p0);
                 // Ownership of the returned local reference moves to the wrapper collection.
-                System.Collections.Generic.ICollection<IBeaconData> __rsval = Android.Runtime.JavaCollection<IBeaconData>.FromJniHandle(JNIEnv.CallStaticObjectMethod(class_ref, id_fromIBeacons_Ljava_util_Collection_, __args), JniHandleOwnership.TransferLocalRef);
-                return __rsval;
+                return Android.Runtime.JavaCollection<IBeaconData>.FromJniHandle(JNIEnv.CallStaticObjectMethod(class_ref, id_fromIBeacons_Ljava_util_Collection_, __args), JniHandleOwnership.TransferLocalRef);
             }
             finally
             {

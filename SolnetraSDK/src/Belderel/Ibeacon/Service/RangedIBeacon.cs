@@ -402,8 +402,7 @@ namespace Com.Belderel.Ibeacon.Service
 			{
 				global::Com.Belderel.Ibeacon.Service.RangedIBeacon.Measurement __this = global::Java.Lang.Object.GetObject<global::Com.Belderel.Ibeacon.Service.RangedIBeacon.Measurement> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
-				int __ret = __this.CompareTo (p0);
-				return __ret;
+				return __this.CompareTo (p0);
 			}
 #pragma warning restore 0169
 
@@ -418,14 +417,12 @@ namespace Com.Belderel.Ibeacon.Service
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (p0);
 
-					int __ret;
 					// The int result is returned unchanged, so its sign follows the Java compareTo
 					// that runs.
 					if (GetType () == ThresholdType)
-						__ret = JNIEnv.CallIntMethod  (Handle, id_compareTo_Ljava_lang_Object_, __args);
+						return JNIEnv.CallIntMethod  (Handle, id_compareTo_Ljava_lang_Object_, __args);
 					else
-						__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "compareTo", "(Ljava/lang/Object;)I"), __args);
-					return __ret;
+						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "compareTo", "(Ljava/lang/Object;)I"), __args);
 				} finally {
 				}
 			}
