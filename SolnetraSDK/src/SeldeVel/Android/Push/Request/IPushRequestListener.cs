@@ -1,37 +1,17 @@
 using System;
 using Android.Runtime;
-using Java.Lang;
 
-namespace Com.Seldevel.Android.Push.Request
-{
-    /// <summary>
-    /// Carries the Java exception reported to the listener's error callback.
-    /// </summary>
-    public class ErrorEventArgs : EventArgs
-    {
-        private Java.Lang.Exception p0;
+namespace Com.Seldevel.Android.Push.Request {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.seldevel.android.push.request']/interface[@name='PushRequestListener']"
+	[Register ("com/seldevel/android/push/request/PushRequestListener", "", "Com.Seldevel.Android.Push.Request.IPushRequestListenerInvoker")]
+	public interface IPushRequestListener : IJavaObject {
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.seldevel.android.push.request']/interface[@name='PushRequestListener']/method[@name='onError' and count(parameter)=1 and parameter[1][@type='java.lang.Exception']]"
+		[Register ("onError", "(Ljava/lang/Exception;)V", "GetOnError_Ljava_lang_Exception_Handler:Com.Seldevel.Android.Push.Request.IPushRequestListenerInvoker, SolnetraSDK")]
+		void OnError (Java.Lang.Exception p0);
 
-        public ErrorEventArgs(Java.Lang.Exception p0)
-        {
-            this.p0 = p0;
-        }
-
-        public Java.Lang.Exception P0 { get { return this.p0; } }
-    }
-
-    /// <summary>
-    /// Carries the request whose completion the listener reports.
-    /// </summary>
-    public class RequestFinishedEventArgs : EventArgs
-    {
-        private PushRequest p0;
-
-        public RequestFinishedEventArgs(PushRequest p0)
-        {
-            this.p0 = p0;
-        }
-
-        public PushRequest P0 { get { return this.p0; } }
-    }
-	
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.seldevel.android.push.request']/interface[@name='PushRequestListener']/method[@name='onRequestFinished' and count(parameter)=1 and parameter[1][@type='com.seldevel.android.push.request.PushRequest']]"
+		[Register ("onRequestFinished", "(Lcom/seldevel/android/push/request/PushRequest;)V", "GetOnRequestFinished_Lcom_seldevel_android_push_request_PushRequest_Handler:Com.Seldevel.Android.Push.Request.IPushRequestListenerInvoker, SolnetraSDK")]
+		void OnRequestFinished (PushRequest p0);
+	}
 }
