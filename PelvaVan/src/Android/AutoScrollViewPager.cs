@@ -121,10 +121,9 @@ namespace PelvaVan.Android
 			try {
 				PagerAdapter adapter = this.Adapter;
 				int currentItem = this.CurrentItem;
-				int nextItem;
-				// A null adapter or fewer than two pages leaves the pager as it is. Here nextItem
-				// holds the page count, not a target index.
-				if ((adapter == null) || ((nextItem = adapter.Count) <= 1))
+				int count;
+				// A null adapter or fewer than two pages leaves the pager as it is.
+				if ((adapter == null) || ((count = adapter.Count) <= 1))
 					return;
 				if (this.direction == LEFT) {
 					int index = currentItem - 1;
@@ -133,20 +132,20 @@ namespace PelvaVan.Android
 					int index = currentItem + 1;
 					currentItem = index;
 				}
-				int nextItem1;
+				int nextItem;
 				// With 5 pages: going LEFT from 0 gives -1 and jumps to page 4; going RIGHT from 4
 				// gives 5 and jumps to page 0 without animation. With isCycle false, both cases
 				// leave the current page unchanged.
-				if ((nextItem1 = currentItem) < 0) {
+				if ((nextItem = currentItem) < 0) {
 					if (this.isCycle) {
-						this.SetCurrentItem (nextItem - 1, this.isBorderAnimation);
+						this.SetCurrentItem (count - 1, this.isBorderAnimation);
 					}
-				} else if (nextItem1 == nextItem) {
+				} else if (nextItem == count) {
 					if (this.isCycle) {
 						this.SetCurrentItem (0, false);
 					}
 				} else {
-					this.SetCurrentItem (nextItem1, true);
+					this.SetCurrentItem (nextItem, true);
 				}
 			} catch (Exception ex) {
 				System.Console.WriteLine ("AutoScrollViewPager->scrollOnce" + ex.Message);

@@ -38,8 +38,8 @@ namespace PelvaVan.Android {
 			try {
 
 				var sensorManager = GetSystemService("sensor") as SensorManager; // <---Get reference to the SensorManager
-				var Sensor = sensorManager.GetDefaultSensor(SensorType.Accelerometer); //<--- Get accelerometer sensor of the device
-				sensorManager.RegisterListener(this, Sensor, SensorDelay.Normal);// <--- Register event listeners
+				var sensor = sensorManager.GetDefaultSensor(SensorType.Accelerometer); //<--- Get accelerometer sensor of the device
+				sensorManager.RegisterListener(this, sensor, SensorDelay.Normal);// <--- Register event listeners
 			} catch(Exception e) {
 				System.Console.WriteLine ("BaseActivity->OnCreate->" + e.Message);
 			}

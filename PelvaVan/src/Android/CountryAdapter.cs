@@ -41,14 +41,14 @@ namespace PelvaVan.Android
 			View view = convertView;
 
 			try {
-				CountyViewHolder holder = null;
+				CountryViewHolder holder = null;
 
 				if (view != null)
-					holder = view.Tag as CountyViewHolder;
+					holder = view.Tag as CountryViewHolder;
 
 				if (holder == null)
 				{
-					holder = new CountyViewHolder ();
+					holder = new CountryViewHolder ();
 
 					view = _context.LayoutInflater.Inflate (Resource.Layout.CountryRow, null);
 					holder.txtCountry = view.FindViewById<TextView>(Resource.Id.txtCountry);
@@ -91,7 +91,7 @@ namespace PelvaVan.Android
 			return view;
 		}
 
-		class CountyViewHolder : Java.Lang.Object
+		class CountryViewHolder : Java.Lang.Object
 		{
 			public TextView txtCountry { get; set; }
 			public ImageView imgRightArrow { get; set; }

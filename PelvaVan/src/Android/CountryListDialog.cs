@@ -87,7 +87,7 @@ namespace PelvaVan.Android
                 listCountry.Adapter = new CountryAdapter(_activity, _lstCountry);
                 // Runs only from OnCreate, so the handler is attached once for each dialog
                 // instance.
-                listCountry.ItemClick += lstLanguageItemClick;
+                listCountry.ItemClick += lstCountryItemClick;
 
             }
             catch (Exception e)
@@ -95,7 +95,7 @@ namespace PelvaVan.Android
                 System.Console.WriteLine("CountryListDialog->SetCountries"+e.Message);
             }
         }
-        protected void lstLanguageItemClick(object sender, AdapterView.ItemClickEventArgs e)
+        protected void lstCountryItemClick(object sender, AdapterView.ItemClickEventArgs e)
         {
             try
             {
@@ -130,7 +130,7 @@ namespace PelvaVan.Android
             }
             catch (Exception exception)
             {
-                System.Console.WriteLine("CountryListDialog->lstLanguageItemClick"+exception.Message);
+                System.Console.WriteLine("CountryListDialog->lstCountryItemClick"+exception.Message);
             }
         }
 

@@ -194,9 +194,9 @@ namespace PelvaVan.Android
 					Util.CurrentUser = null;
 					Utils.SelectType = "ePay";
 
-					Intent intent1 = new Intent (this, typeof(LoginActivity));
-					intent1.PutExtra ("SelectType", "ePay");
-					StartActivity (intent1);	
+					Intent intent = new Intent (this, typeof(LoginActivity));
+					intent.PutExtra ("SelectType", "ePay");
+					StartActivity (intent);	
 				}
 			}
 			catch(System.Exception ex) 

@@ -44,7 +44,7 @@ namespace PelvaVan.Android
         /// </summary>
         public override View GetView(int position, View convertView, ViewGroup parent)
         {
-            DonationType _item = _items[position];
+            DonationType item = _items[position];
             var view = convertView;
             HomeViewHolder holder = null;
             try
@@ -69,11 +69,11 @@ namespace PelvaVan.Android
 
                 if (Utils.GetLanguage().Equals("ar"))
                 {
-                    holder.txtTitle.Text = _item.NameAR;
+                    holder.txtTitle.Text = item.NameAR;
                 }
                 else
                 {
-                    holder.txtTitle.Text = _item.NameEN;
+                    holder.txtTitle.Text = item.NameEN;
                 }
 
                 try
@@ -88,7 +88,7 @@ namespace PelvaVan.Android
                 // The general entry is matched by its fixed English or Arabic name, so renaming it
                 // on the server turns off the special styling. A null name throws here, and the
                 // catch then returns the row half-styled.
-                if (_item.NameEN.Equals("General Donation") || _item.NameAR.Equals("التبرعات العامة"))
+                if (item.NameEN.Equals("General Donation") || item.NameAR.Equals("التبرعات العامة"))
                 {
                     holder.lnrDonationType.SetBackgroundResource(Resource.Drawable.bg_home_item1);
                     holder.imgIcon.SetImageResource(Resource.Drawable.projects);

@@ -182,10 +182,10 @@ namespace PelvaVan.Android
         {
             try
             {
-                List<DonationType> objDonationType = SQLClient.Instance.GetAllDonationType();
+                List<DonationType> lstDonationType = SQLClient.Instance.GetAllDonationType();
 
 
-                if (objDonationType.Count == 0)
+                if (lstDonationType.Count == 0)
                 {
                     try
                     {
@@ -201,7 +201,7 @@ namespace PelvaVan.Android
 
                             // The list is read again after the download so the adapter gets the
                             // fresh rows; when offline it stays empty and an empty list is shown.
-                            objDonationType = SQLClient.Instance.GetAllDonationType();
+                            lstDonationType = SQLClient.Instance.GetAllDonationType();
                         }
                         else
                         {
@@ -223,7 +223,7 @@ namespace PelvaVan.Android
                 
 
                 
-                _homeAdapter = new HomeAdapter(Activity, objDonationType);
+                _homeAdapter = new HomeAdapter(Activity, lstDonationType);
                  lstHome.Adapter= _homeAdapter;
             }
             catch(Exception ex)

@@ -46,15 +46,15 @@ namespace PelvaVan.Android
 
     public class HomePagerFragment : global::Android.Support.V4.App.Fragment
     {
-        private Core.Campaign _lstCampaign;
+        private Core.Campaign _campaign;
 
         /// <summary>
         /// The campaign lives only in a field. When the system recreates the fragment through the
         /// empty constructor, the campaign is null and Picasso's failure is caught and logged.
         /// </summary>
-        public HomePagerFragment(Core.Campaign lstCampaign)
+        public HomePagerFragment(Core.Campaign campaign)
         {
-            _lstCampaign = lstCampaign;
+            _campaign = campaign;
         }
 
         public HomePagerFragment()
@@ -70,7 +70,7 @@ namespace PelvaVan.Android
 
                 try
                 {
-                    Picasso.With(Activity).Load(_lstCampaign.ImageURL).Error(Resource.Drawable.bg_splash).Placeholder(Resource.Drawable.bg_splash).Into(imgCampaign);
+                    Picasso.With(Activity).Load(_campaign.ImageURL).Error(Resource.Drawable.bg_splash).Placeholder(Resource.Drawable.bg_splash).Into(imgCampaign);
                 }
                 catch (Exception ex)
                 {
