@@ -73,7 +73,7 @@ namespace PelvaVan.Android
 		{
 			try {
 				this.isAutoScroll = true;
-				this.sendScrollMessage ((long)this.interval);
+				this.sendScrollMessage (this.interval);
 			} catch (Exception ex) {
 				System.Console.WriteLine ("AutoScrollViewPager->startAutoScroll" + ex.Message);
 			}
@@ -83,7 +83,7 @@ namespace PelvaVan.Android
 		{
 			try {
 				this.isAutoScroll = true;
-				this.sendScrollMessage ((long)delayTimeInMills);
+				this.sendScrollMessage (delayTimeInMills);
 			} catch (Exception ex) {
 				System.Console.WriteLine ("AutoScrollViewPager->startAutoScroll(int delayTimeInMills)" + ex.Message);
 			}
@@ -125,18 +125,16 @@ namespace PelvaVan.Android
 				// A null adapter or fewer than two pages leaves the pager as it is.
 				if ((adapter == null) || ((count = adapter.Count) <= 1))
 					return;
-				if (this.direction == LEFT) {
-					int index = currentItem - 1;
-					currentItem = index;
-				} else {
-					int index = currentItem + 1;
-					currentItem = index;
-				}
 				int nextItem;
+				if (this.direction == LEFT) {
+					nextItem = currentItem - 1;
+				} else {
+					nextItem = currentItem + 1;
+				}
 				// With 5 pages: going LEFT from 0 gives -1 and jumps to page 4; going RIGHT from 4
 				// gives 5 and jumps to page 0 without animation. With isCycle false, both cases
 				// leave the current page unchanged.
-				if ((nextItem = currentItem) < 0) {
+				if (nextItem < 0) {
 					if (this.isCycle) {
 						this.SetCurrentItem (count - 1, this.isBorderAnimation);
 					}

@@ -91,7 +91,7 @@ namespace PelvaVan.Android {
 						float shakeSpeed = Math.Abs(totalMovement) / diffTime * 10000;
 						if (shakeSpeed > ShakeThreshold && !IsOpen && !this.IsFinishing) {
 							IsOpen = true;
-							var dialog = new ShakeActivity(this) as Dialog;
+							Dialog dialog = new ShakeActivity(this);
 							if (dialog != null) {
 								dialog.SetCancelable (false);
 								dialog.Show ();

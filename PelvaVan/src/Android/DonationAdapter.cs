@@ -32,22 +32,18 @@ namespace PelvaVan.Android
             _context = context;
             _dicItems = dicItems;
             List<PaymentHistory> itemList = new List<PaymentHistory>();
-            var pay = new PaymentHistory();
             // Items are listed in the dictionary's enumeration order, so the order of the groups,
             // rather than any sorting here, decides the order on screen.
             foreach (KeyValuePair<string, List<PaymentHistory>> kvp in _dicItems)
             {
                 for (int i = 0; i < kvp.Value.Count; i++)
                 {
-                    var x = new PaymentHistory();
-                    pay = kvp.Value[i];
+                    var pay = kvp.Value[i];
                     // This overwrites CreatedDate on the shared PaymentHistory objects themselves,
                     // with the date parsed back from the group key, so the time of day is lost.
                     // Parsing "dd, MMM yyyy" depends on the current culture accepting that format.
                     pay.CreatedDate = Convert.ToDateTime(kvp.Key);
-                    x = pay;
-                    itemList.Add(x);
-                    pay = null;
+                    itemList.Add(pay);
                 }
             }
 

@@ -59,7 +59,7 @@ namespace PelvaVan.Android
                 // Subscribing in OnResume and unsubscribing in OnPause keeps exactly one handler
                 // attached across pause and resume cycles.
                 srlRefreshDonation.Refresh += HandleRefreshDonation;
-                ImageButton imgCarts = Utils.BadgeView(Activity); 
+                Utils.BadgeView(Activity);
 
 
             }

@@ -59,7 +59,6 @@ namespace PelvaVan.Android
 				// languages the two swap sides.
 				if(Utils.GetLanguage().Equals("ar"))
 				{
-					RelativeLayout rltMain = FindViewById<RelativeLayout>(Resource.Id.rltMain);
 					RelativeLayout.LayoutParams paramsLine = new RelativeLayout.LayoutParams(RelativeLayout.LayoutParams.WrapContent,RelativeLayout.LayoutParams.WrapContent);
 					paramsLine.AddRule(LayoutRules.AlignParentRight);
 					paramsLine.AddRule(LayoutRules.CenterVertical);
@@ -72,7 +71,6 @@ namespace PelvaVan.Android
 				}
 				else
 				{
-					RelativeLayout rltMain = FindViewById<RelativeLayout>(Resource.Id.rltMain);
 					RelativeLayout.LayoutParams paramsLine = new RelativeLayout.LayoutParams(RelativeLayout.LayoutParams.WrapContent,RelativeLayout.LayoutParams.WrapContent);
 					paramsLine.AddRule(LayoutRules.AlignParentLeft);
 					paramsLine.AddRule(LayoutRules.CenterVertical);

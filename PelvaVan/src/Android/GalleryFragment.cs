@@ -94,7 +94,7 @@ namespace PelvaVan.Android
                 {
                     // The returned view is not used; the call is kept for whatever the badge
                     // helper does to the activity.
-                    var imageButton = Utils.BadgeView(Activity);
+                    Utils.BadgeView(Activity);
                 }
             }
             catch (System.Exception ex)
@@ -301,7 +301,7 @@ namespace PelvaVan.Android
                         }
                         else
                         {
-                            RefreshNewsApi();;
+                            RefreshNewsApi();
                         }
                     }
                     catch (System.Exception ex)

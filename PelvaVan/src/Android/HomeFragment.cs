@@ -58,7 +58,7 @@ namespace PelvaVan.Android
             try
             {
                 //Get All Notifications And Set Red Dot
-                ImageButton imgNotification = Utils.BadgeView(Activity);
+                Utils.BadgeView(Activity);
                 lstHome.ItemClick += lstHomeItemClick;
                 SetDonationType();
 

@@ -63,7 +63,7 @@ namespace PelvaVan.Android
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
-            var view = (ViewGroup)inflater.Inflate(Resource.Layout.home_pager_item, null);
+            var view = inflater.Inflate(Resource.Layout.home_pager_item, null);
             try
             {
                 ImageView imgCampaign = view.FindViewById<ImageView>(Resource.Id.imgCampaign);
