@@ -37,7 +37,7 @@ namespace PelvaVan.Android {
 			base.OnCreate (bundle);
 			try {
 
-				var sensorManager = GetSystemService("sensor") as SensorManager; // <---Get reference to the SensorManager
+				var sensorManager = GetSystemService(Context.SensorService) as SensorManager; // <---Get reference to the SensorManager
 				var sensor = sensorManager.GetDefaultSensor(SensorType.Accelerometer); //<--- Get accelerometer sensor of the device
 				sensorManager.RegisterListener(this, sensor, SensorDelay.Normal);// <--- Register event listeners
 			} catch(Exception e) {
@@ -61,7 +61,7 @@ namespace PelvaVan.Android {
 		protected override void OnDestroy () {
 			try {
 				base.OnDestroy ();
-				(GetSystemService("sensor") as SensorManager).UnregisterListener(this);
+				(GetSystemService(Context.SensorService) as SensorManager).UnregisterListener(this);
 			} catch(Exception e) {
 				System.Console.WriteLine ("BaseActivity->OnDestroy->" + e.Message);
 			}
