@@ -275,7 +275,7 @@ namespace PelvaVan.Android
 			try {
 				this.stopScrollWhenTouch = stopScrollWhenTouch;
 			} catch (Exception ex) {
-				System.Console.WriteLine ("setStopScrollWhenTouch->setCycle" + ex.Message);
+				System.Console.WriteLine ("AutoScrollViewPager->setStopScrollWhenTouch" + ex.Message);
 			}
 		}
 
@@ -289,7 +289,7 @@ namespace PelvaVan.Android
 			try {
 				this.slideBorderMode = slideBorderMode;
 			} catch (Exception ex) {
-				System.Console.WriteLine ("setSlideBorderMode->setCycle" + ex.Message);
+				System.Console.WriteLine ("AutoScrollViewPager->setSlideBorderMode" + ex.Message);
 			}
 		}
 
@@ -299,7 +299,7 @@ namespace PelvaVan.Android
 
 				this.isBorderAnimation = isBorderAnimation;
 			} catch (Exception ex) {
-				System.Console.WriteLine ("setSlideBorderMode->setBorderAnimation" + ex.Message);
+				System.Console.WriteLine ("AutoScrollViewPager->setBorderAnimation" + ex.Message);
 			}
 		}
 

@@ -46,7 +46,7 @@ namespace PelvaVan.Android
             }
             catch (Exception exception)
             {
-                System.Console.WriteLine("DonationFragment->OnPause" + exception.Message);
+                System.Console.WriteLine("DonationFragment->OnCreateView" + exception.Message);
             }
             return rootView;
         }

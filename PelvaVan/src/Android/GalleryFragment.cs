@@ -70,7 +70,7 @@ namespace PelvaVan.Android
             }
             catch (System.Exception ex)
             {
-                System.Console.WriteLine("GalleryFragment OnCreate : " + ex.Message);
+                System.Console.WriteLine("GalleryFragment OnCreateView : " + ex.Message);
             }
             return view;
         }
