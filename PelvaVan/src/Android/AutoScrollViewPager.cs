@@ -73,7 +73,7 @@ namespace PelvaVan.Android
 		{
 			try {
 				this.isAutoScroll = true;
-				this.sendScrollMessage ((long)this.interval);
+				this.sendScrollMessage (this.interval);
 			} catch (Exception ex) {
 				System.Console.WriteLine ("AutoScrollViewPager->startAutoScroll" + ex.Message);
 			}
@@ -83,7 +83,7 @@ namespace PelvaVan.Android
 		{
 			try {
 				this.isAutoScroll = true;
-				this.sendScrollMessage ((long)delayTimeInMills);
+				this.sendScrollMessage (delayTimeInMills);
 			} catch (Exception ex) {
 				System.Console.WriteLine ("AutoScrollViewPager->startAutoScroll(int delayTimeInMills)" + ex.Message);
 			}
@@ -121,32 +121,29 @@ namespace PelvaVan.Android
 			try {
 				PagerAdapter adapter = this.Adapter;
 				int currentItem = this.CurrentItem;
-				int nextItem;
-				// A null adapter or fewer than two pages leaves the pager as it is. Here nextItem
-				// holds the page count, not a target index.
-				if ((adapter == null) || ((nextItem = adapter.Count) <= 1))
+				int count;
+				// A null adapter or fewer than two pages leaves the pager as it is.
+				if ((adapter == null) || ((count = adapter.Count) <= 1))
 					return;
+				int nextItem;
 				if (this.direction == LEFT) {
-					int index = currentItem - 1;
-					currentItem = index;
+					nextItem = currentItem - 1;
 				} else {
-					int index = currentItem + 1;
-					currentItem = index;
+					nextItem = currentItem + 1;
 				}
-				int nextItem1;
 				// With 5 pages: going LEFT from 0 gives -1 and jumps to page 4; going RIGHT from 4
 				// gives 5 and jumps to page 0 without animation. With isCycle false, both cases
 				// leave the current page unchanged.
-				if ((nextItem1 = currentItem) < 0) {
+				if (nextItem < 0) {
 					if (this.isCycle) {
-						this.SetCurrentItem (nextItem - 1, this.isBorderAnimation);
+						this.SetCurrentItem (count - 1, this.isBorderAnimation);
 					}
-				} else if (nextItem1 == nextItem) {
+				} else if (nextItem == count) {
 					if (this.isCycle) {
 						this.SetCurrentItem (0, false);
 					}
 				} else {
-					this.SetCurrentItem (nextItem1, true);
+					this.SetCurrentItem (nextItem, true);
 				}
 			} catch (Exception ex) {
 				System.Console.WriteLine ("AutoScrollViewPager->scrollOnce" + ex.Message);
@@ -278,7 +275,7 @@ namespace PelvaVan.Android
 			try {
 				this.stopScrollWhenTouch = stopScrollWhenTouch;
 			} catch (Exception ex) {
-				System.Console.WriteLine ("setStopScrollWhenTouch->setCycle" + ex.Message);
+				System.Console.WriteLine ("AutoScrollViewPager->setStopScrollWhenTouch" + ex.Message);
 			}
 		}
 
@@ -292,7 +289,7 @@ namespace PelvaVan.Android
 			try {
 				this.slideBorderMode = slideBorderMode;
 			} catch (Exception ex) {
-				System.Console.WriteLine ("setSlideBorderMode->setCycle" + ex.Message);
+				System.Console.WriteLine ("AutoScrollViewPager->setSlideBorderMode" + ex.Message);
 			}
 		}
 
@@ -302,7 +299,7 @@ namespace PelvaVan.Android
 
 				this.isBorderAnimation = isBorderAnimation;
 			} catch (Exception ex) {
-				System.Console.WriteLine ("setSlideBorderMode->setBorderAnimation" + ex.Message);
+				System.Console.WriteLine ("AutoScrollViewPager->setBorderAnimation" + ex.Message);
 			}
 		}
 

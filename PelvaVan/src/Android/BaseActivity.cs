@@ -37,9 +37,9 @@ namespace PelvaVan.Android {
 			base.OnCreate (bundle);
 			try {
 
-				var sensorManager = GetSystemService("sensor") as SensorManager; // <---Get reference to the SensorManager
-				var Sensor = sensorManager.GetDefaultSensor(SensorType.Accelerometer); //<--- Get accelerometer sensor of the device
-				sensorManager.RegisterListener(this, Sensor, SensorDelay.Normal);// <--- Register event listeners
+				var sensorManager = GetSystemService(Context.SensorService) as SensorManager; // <---Get reference to the SensorManager
+				var sensor = sensorManager.GetDefaultSensor(SensorType.Accelerometer); //<--- Get accelerometer sensor of the device
+				sensorManager.RegisterListener(this, sensor, SensorDelay.Normal);// <--- Register event listeners
 			} catch(Exception e) {
 				System.Console.WriteLine ("BaseActivity->OnCreate->" + e.Message);
 			}
@@ -61,7 +61,7 @@ namespace PelvaVan.Android {
 		protected override void OnDestroy () {
 			try {
 				base.OnDestroy ();
-				(GetSystemService("sensor") as SensorManager).UnregisterListener(this);
+				(GetSystemService(Context.SensorService) as SensorManager).UnregisterListener(this);
 			} catch(Exception e) {
 				System.Console.WriteLine ("BaseActivity->OnDestroy->" + e.Message);
 			}
@@ -91,7 +91,7 @@ namespace PelvaVan.Android {
 						float shakeSpeed = Math.Abs(totalMovement) / diffTime * 10000;
 						if (shakeSpeed > ShakeThreshold && !IsOpen && !this.IsFinishing) {
 							IsOpen = true;
-							var dialog = new ShakeActivity(this) as Dialog;
+							Dialog dialog = new ShakeActivity(this);
 							if (dialog != null) {
 								dialog.SetCancelable (false);
 								dialog.Show ();
