@@ -40,7 +40,7 @@ namespace PelvaVan.Core
 			_client = new HttpClient();
 		}
 
-		public async Task<JResponse> ProcessRequestAsync<JResponse>(string uri, string contentType, JObject body)
+		public async Task<T> ProcessRequestAsync<T>(string uri, string contentType, JObject body)
 		{
 			try
 			{
@@ -68,7 +68,7 @@ namespace PelvaVan.Core
 					{
 						Console.WriteLine("Finished : {0}", uri);
 						string result = reader.ReadToEnd();
-						JResponse respData = JsonConvert.DeserializeObject<JResponse>(result,
+						T respData = JsonConvert.DeserializeObject<T>(result,
 							new JsonSerializerSettings{ 
 								MissingMemberHandling = MissingMemberHandling.Ignore,  
 								NullValueHandling = NullValueHandling.Ignore 
@@ -81,10 +81,10 @@ namespace PelvaVan.Core
 				//Something went wrong
 			}
 
-			return default(JResponse);
+			return default(T);
 		}
 
-        public async Task<CheckOutDonation> NewProcessRequestAsync<JResponse>(string uri, string contentType, JObject body)
+        public async Task<CheckOutDonation> NewProcessRequestAsync<T>(string uri, string contentType, JObject body)
         {
             try
             {
@@ -125,7 +125,7 @@ namespace PelvaVan.Core
             return null;
         }
 
-		public async Task<JResponse> ProcessGetRequestAsync<JResponse>(string uri, string contentType)
+		public async Task<T> ProcessGetRequestAsync<T>(string uri, string contentType)
 		{
 			HttpResponseMessage response;
 			try
@@ -134,7 +134,7 @@ namespace PelvaVan.Core
 				response = await _client.GetAsync(RestServiceBaseAddress + uri);
 				var responseContent = await response.Content.ReadAsStringAsync();
 				var result = responseContent;
-				var responseObject = JsonConvert.DeserializeObject<JResponse>(result,
+				var responseObject = JsonConvert.DeserializeObject<T>(result,
 					new JsonSerializerSettings{ 
 						MissingMemberHandling = MissingMemberHandling.Ignore,  
 						NullValueHandling = NullValueHandling.Ignore 
@@ -145,10 +145,10 @@ namespace PelvaVan.Core
 				Console.WriteLine("ProcessGetRequestAsync "+e.Message);
 				//Something went wrong
 			}
-			return default(JResponse);
+			return default(T);
 		}
 
-		public async Task<JResponse> ProcessGetRequestAsyncFix<JResponse>(string uri, string contentType)
+		public async Task<T> ProcessGetRequestAsyncFix<T>(string uri, string contentType)
 		{
 			HttpResponseMessage response;
 			try
@@ -157,7 +157,7 @@ namespace PelvaVan.Core
 				response = await _client.GetAsync(uri);
 				var responseContent = await response.Content.ReadAsStringAsync();
 				var result = responseContent;
-				var responseObject = JsonConvert.DeserializeObject<JResponse>(result,
+				var responseObject = JsonConvert.DeserializeObject<T>(result,
 					new JsonSerializerSettings{ 
 						MissingMemberHandling = MissingMemberHandling.Ignore,  
 						NullValueHandling = NullValueHandling.Ignore 
@@ -168,7 +168,7 @@ namespace PelvaVan.Core
 				Console.WriteLine("ProcessGetRequestAsyncFix "+e.Message);
 				//Something went wrong
 			}
-			return default(JResponse);
+			return default(T);
 		}
 
 		public async Task<bool> Login(string username, string password)
