@@ -675,11 +675,11 @@ namespace PelvaVan.Core
 				var jsonString = await msg.Content.ReadAsStringAsync();
 
 				JObject responseObject = JObject.Parse(jsonString.ToString());
-				var myTagToken = responseObject.SelectToken("data") as JArray;
+				var mediaItems = responseObject.SelectToken("data") as JArray;
 
 				SQLClient.Instance.DeleteGallery();
 				List<Gallery> allGalleries = new List<Gallery>();
-				foreach (var element in myTagToken)
+				foreach (var element in mediaItems)
 				{
 					Gallery eachGallery = new Gallery(){
 						InstagramId = element.SelectToken("id").ToString(),

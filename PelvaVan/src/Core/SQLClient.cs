@@ -273,9 +273,9 @@ namespace PelvaVan.Core
                 {
                     // The delete goes by the identity triple rather than the primary key, so every
                     // row with that triple is removed. The values are bound as parameters.
-                    var row = "delete from CartProject where DonationItemCountryID=? and DonationItemID=? and DonationTypeID=?";
+                    var query = "delete from CartProject where DonationItemCountryID=? and DonationItemID=? and DonationTypeID=?";
 
-                    conn.Execute(row, obj.DonationItemCountryID, obj.DonationItemID, obj.DonationTypeID);
+                    conn.Execute(query, obj.DonationItemCountryID, obj.DonationItemID, obj.DonationTypeID);
                 }
 			} catch (Exception ex) {
 				Console.WriteLine ("DeleteCartProject : " + ex.Message);
