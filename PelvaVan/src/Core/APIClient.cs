@@ -49,8 +49,7 @@ namespace PelvaVan.Core
 				req.ContentType = contentType;
 				req.Method = "POST";
 
-				var abcd = body.ToString();
-				req.ContentLength = abcd.Length;
+				req.ContentLength = body.ToString().Length;
 
 				byte[] bytes = Encoding.UTF8.GetBytes(body.ToString());
 				req.ContentLength = bytes.Length;
@@ -68,12 +67,11 @@ namespace PelvaVan.Core
 					{
 						Console.WriteLine("Finished : {0}", uri);
 						string result = reader.ReadToEnd();
-						T respData = JsonConvert.DeserializeObject<T>(result,
+						return JsonConvert.DeserializeObject<T>(result,
 							new JsonSerializerSettings{ 
 								MissingMemberHandling = MissingMemberHandling.Ignore,  
 								NullValueHandling = NullValueHandling.Ignore 
 							});
-						return respData;
 					}
 				}
 			} catch (Exception e) {
@@ -109,12 +107,11 @@ namespace PelvaVan.Core
                     {
                         Console.WriteLine("Finished : {0}", uri);
                         string result = reader.ReadToEnd();
-                        CheckOutDonation respData = JsonConvert.DeserializeObject<CheckOutDonation>(result,
+                        return JsonConvert.DeserializeObject<CheckOutDonation>(result,
                             new JsonSerializerSettings{ 
                                 MissingMemberHandling = MissingMemberHandling.Ignore,  
                                 NullValueHandling = NullValueHandling.Ignore 
                             });
-                        return respData;
                     }
                 }
             } catch (Exception e) {
@@ -133,13 +130,11 @@ namespace PelvaVan.Core
 				System.Console.Error.WriteLine("[URI] : {0}", RestServiceBaseAddress + (uri ?? string.Empty).Split('?')[0]);
 				response = await _client.GetAsync(RestServiceBaseAddress + uri);
 				var responseContent = await response.Content.ReadAsStringAsync();
-				var result = responseContent;
-				var responseObject = JsonConvert.DeserializeObject<T>(result,
+				return JsonConvert.DeserializeObject<T>(responseContent,
 					new JsonSerializerSettings{ 
 						MissingMemberHandling = MissingMemberHandling.Ignore,  
 						NullValueHandling = NullValueHandling.Ignore 
 					});
-				return responseObject;
 
 			} catch (Exception e) {
 				Console.WriteLine("ProcessGetRequestAsync "+e.Message);
@@ -156,13 +151,11 @@ namespace PelvaVan.Core
 				System.Console.Error.WriteLine("[URI] : {0}", uri);
 				response = await _client.GetAsync(uri);
 				var responseContent = await response.Content.ReadAsStringAsync();
-				var result = responseContent;
-				var responseObject = JsonConvert.DeserializeObject<T>(result,
+				return JsonConvert.DeserializeObject<T>(responseContent,
 					new JsonSerializerSettings{ 
 						MissingMemberHandling = MissingMemberHandling.Ignore,  
 						NullValueHandling = NullValueHandling.Ignore 
 					});
-				return responseObject;
 
 			} catch (Exception e) {
 				Console.WriteLine("ProcessGetRequestAsyncFix "+e.Message);
@@ -674,7 +667,7 @@ namespace PelvaVan.Core
 				var msg = await _client.GetAsync(requestUrl);
 				var jsonString = await msg.Content.ReadAsStringAsync();
 
-				JObject responseObject = JObject.Parse(jsonString.ToString());
+				JObject responseObject = JObject.Parse(jsonString);
 				var mediaItems = responseObject.SelectToken("data") as JArray;
 
 				SQLClient.Instance.DeleteGallery();

@@ -164,8 +164,7 @@ namespace PelvaVan.Core
 		//About Us
 		public List<AboutUsContent> GetAboutUsContent(){
 			lock (conn) {
-				var result = conn.Table<AboutUsContent> ().ToList ();
-				return result;
+				return conn.Table<AboutUsContent> ().ToList ();
 			}
 		}
 		/// <summary>
@@ -189,14 +188,12 @@ namespace PelvaVan.Core
 
 		public List<Project> GetProject(int DonationTypeID){
 			lock (conn) {
-				var result = conn.Table<Project>().Where (x => x.DonationTypeID == DonationTypeID).ToList ();
-				return result;
+				return conn.Table<Project>().Where (x => x.DonationTypeID == DonationTypeID).ToList ();
 			}
 		}
 		public List<Project> GetAllProject(){
 			lock (conn) {
-				var result = conn.Table<Project>().ToList ();
-				return result;
+				return conn.Table<Project>().ToList ();
 			}
 		}
 		public int SaveProject(Project obj){
@@ -227,8 +224,7 @@ namespace PelvaVan.Core
 		//PROJECT CART
 		public List<CartProject> GetAllProjectIsCheckout(){
 			lock (conn) {
-				var result = conn.Table<CartProject> ().ToList ();
-				return result;
+				return conn.Table<CartProject> ().ToList ();
 			}
 		}
 		/// <summary>
@@ -291,8 +287,7 @@ namespace PelvaVan.Core
 		public List<News> GetAllNews(){
 			lock (conn) {
 				// The list is sorted newest first by NewsDate.
-				var result = conn.Table<News> ().OrderByDescending(o=> o.NewsDate).ToList ();
-				return result;
+				return conn.Table<News> ().OrderByDescending(o=> o.NewsDate).ToList ();
 			}
 		}
 		public int SaveNews(News obj){
@@ -326,8 +321,7 @@ namespace PelvaVan.Core
 		//CAMPAIGN	
 		public List<Campaign> GetAllCampaign(){
 			lock (conn) {
-				var result = conn.Table<Campaign> ().ToList ();
-				return result;
+				return conn.Table<Campaign> ().ToList ();
 			}
 		}
 		public int SaveCampaign(Campaign obj){
@@ -361,8 +355,7 @@ namespace PelvaVan.Core
 		public List<PaymentHistory> GetAllPaymentHistory(){
 			lock (conn) {
 				// The list is sorted newest first by CreatedDate.
-				var result = conn.Table<PaymentHistory> ().OrderByDescending(o=> o.CreatedDate).ToList ();
-				return result;
+				return conn.Table<PaymentHistory> ().OrderByDescending(o=> o.CreatedDate).ToList ();
 			}
 		}
 		public int SavePaymentHistory(PaymentHistory obj){
@@ -390,8 +383,7 @@ namespace PelvaVan.Core
 		//Country	
 		public List<Country> GetAllCountry(){
 			lock (conn) {
-				var result = conn.Table<Country> ().ToList ();
-				return result;
+				return conn.Table<Country> ().ToList ();
 			}
 		}
 		/// <summary>
@@ -438,8 +430,7 @@ namespace PelvaVan.Core
 		//DonationType	
 		public List<DonationType> GetAllDonationType(){
 			lock (conn) {
-				var result = conn.Table<DonationType> ().ToList ();
-				return result;
+				return conn.Table<DonationType> ().ToList ();
 			}
 		}
 		public int SaveDonationType(DonationType obj){
@@ -473,8 +464,7 @@ namespace PelvaVan.Core
 		//GeneralDonation	
 		public List<GeneralDonation> GetAllGeneralDonation(){
 			lock (conn) {
-				var result = conn.Table<GeneralDonation> ().ToList ();
-				return result;
+				return conn.Table<GeneralDonation> ().ToList ();
 			}
 		}
         public int SaveGeneralDonation(GeneralDonation obj){
@@ -537,8 +527,7 @@ namespace PelvaVan.Core
 		}
 		public List<Location> GetAllLocation(){
 			lock (conn) {
-				var result = conn.Table<Location> ().ToList ();
-				return result;
+				return conn.Table<Location> ().ToList ();
 			}
 		}
 		public int UpdateLocation(Location location)
@@ -580,8 +569,7 @@ namespace PelvaVan.Core
 		}
 		public List<Gallery> GetAllGallery() {
 			lock (conn) {
-				var result = conn.Table<Gallery> ().ToList ();
-				return result;
+				return conn.Table<Gallery> ().ToList ();
 			}
 		}
 		/// <summary>

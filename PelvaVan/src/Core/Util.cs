@@ -69,8 +69,7 @@ namespace PelvaVan.Core
 
 		public static CartProject MapperToCart (Project project)
 		{
-			CartProject cartProject = Mapper.Map<Project, CartProject> (project);
-			return cartProject;
+			return Mapper.Map<Project, CartProject> (project);
 		}
 
 		/// <summary>
