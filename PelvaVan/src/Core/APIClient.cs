@@ -212,7 +212,7 @@ namespace PelvaVan.Core
 			}
 			catch (Exception x)
 			{
-				Console.WriteLine("Login Error : "+x.Message);
+				Console.WriteLine("GetUserProfile Error : "+x.Message);
 			}
 			return response != null ? response.ToString() : null;
 		}
@@ -334,7 +334,7 @@ namespace PelvaVan.Core
 
 			catch (Exception x)
 			{
-				Console.WriteLine("CreateUser Error : "+x.Message);
+				Console.WriteLine("UpdateUserProfile Error : "+x.Message);
 			}
 			return null;
 		}
@@ -434,7 +434,7 @@ namespace PelvaVan.Core
 			}
 			catch (Exception x)
 			{
-				Console.WriteLine("GetAllDonationItems Error : "+x.Message);
+				Console.WriteLine("GetDonationItemsList Error : "+x.Message);
 			}
 		}
 
