@@ -40,7 +40,7 @@ namespace PelvaVan.Core
 			_client = new HttpClient();
 		}
 
-		public async Task<JResponse> ProcessRequestAsync<JResponse>(string uri, string contentType, JObject body)
+		public async Task<T> ProcessRequestAsync<T>(string uri, string contentType, JObject body)
 		{
 			try
 			{
@@ -49,8 +49,7 @@ namespace PelvaVan.Core
 				req.ContentType = contentType;
 				req.Method = "POST";
 
-				var abcd = body.ToString();
-				req.ContentLength = abcd.Length;
+				req.ContentLength = body.ToString().Length;
 
 				byte[] bytes = Encoding.UTF8.GetBytes(body.ToString());
 				req.ContentLength = bytes.Length;
@@ -68,12 +67,11 @@ namespace PelvaVan.Core
 					{
 						Console.WriteLine("Finished : {0}", uri);
 						string result = reader.ReadToEnd();
-						JResponse respData = JsonConvert.DeserializeObject<JResponse>(result,
+						return JsonConvert.DeserializeObject<T>(result,
 							new JsonSerializerSettings{ 
 								MissingMemberHandling = MissingMemberHandling.Ignore,  
 								NullValueHandling = NullValueHandling.Ignore 
 							});
-						return respData;
 					}
 				}
 			} catch (Exception e) {
@@ -81,10 +79,10 @@ namespace PelvaVan.Core
 				//Something went wrong
 			}
 
-			return default(JResponse);
+			return default(T);
 		}
 
-        public async Task<CheckOutDonation> NewProcessRequestAsync<JResponse>(string uri, string contentType, JObject body)
+        public async Task<CheckOutDonation> NewProcessRequestAsync<T>(string uri, string contentType, JObject body)
         {
             try
             {
@@ -109,12 +107,11 @@ namespace PelvaVan.Core
                     {
                         Console.WriteLine("Finished : {0}", uri);
                         string result = reader.ReadToEnd();
-                        CheckOutDonation respData = JsonConvert.DeserializeObject<CheckOutDonation>(result,
+                        return JsonConvert.DeserializeObject<CheckOutDonation>(result,
                             new JsonSerializerSettings{ 
                                 MissingMemberHandling = MissingMemberHandling.Ignore,  
                                 NullValueHandling = NullValueHandling.Ignore 
                             });
-                        return respData;
                     }
                 }
             } catch (Exception e) {
@@ -125,7 +122,7 @@ namespace PelvaVan.Core
             return null;
         }
 
-		public async Task<JResponse> ProcessGetRequestAsync<JResponse>(string uri, string contentType)
+		public async Task<T> ProcessGetRequestAsync<T>(string uri, string contentType)
 		{
 			HttpResponseMessage response;
 			try
@@ -133,22 +130,20 @@ namespace PelvaVan.Core
 				System.Console.Error.WriteLine("[URI] : {0}", RestServiceBaseAddress + (uri ?? string.Empty).Split('?')[0]);
 				response = await _client.GetAsync(RestServiceBaseAddress + uri);
 				var responseContent = await response.Content.ReadAsStringAsync();
-				var result = responseContent;
-				var responseObject = JsonConvert.DeserializeObject<JResponse>(result,
+				return JsonConvert.DeserializeObject<T>(responseContent,
 					new JsonSerializerSettings{ 
 						MissingMemberHandling = MissingMemberHandling.Ignore,  
 						NullValueHandling = NullValueHandling.Ignore 
 					});
-				return responseObject;
 
 			} catch (Exception e) {
 				Console.WriteLine("ProcessGetRequestAsync "+e.Message);
 				//Something went wrong
 			}
-			return default(JResponse);
+			return default(T);
 		}
 
-		public async Task<JResponse> ProcessGetRequestAsyncFix<JResponse>(string uri, string contentType)
+		public async Task<T> ProcessGetRequestAsyncFix<T>(string uri, string contentType)
 		{
 			HttpResponseMessage response;
 			try
@@ -156,19 +151,17 @@ namespace PelvaVan.Core
 				System.Console.Error.WriteLine("[URI] : {0}", uri);
 				response = await _client.GetAsync(uri);
 				var responseContent = await response.Content.ReadAsStringAsync();
-				var result = responseContent;
-				var responseObject = JsonConvert.DeserializeObject<JResponse>(result,
+				return JsonConvert.DeserializeObject<T>(responseContent,
 					new JsonSerializerSettings{ 
 						MissingMemberHandling = MissingMemberHandling.Ignore,  
 						NullValueHandling = NullValueHandling.Ignore 
 					});
-				return responseObject;
 
 			} catch (Exception e) {
 				Console.WriteLine("ProcessGetRequestAsyncFix "+e.Message);
 				//Something went wrong
 			}
-			return default(JResponse);
+			return default(T);
 		}
 
 		public async Task<bool> Login(string username, string password)
@@ -219,7 +212,7 @@ namespace PelvaVan.Core
 			}
 			catch (Exception x)
 			{
-				Console.WriteLine("Login Error : "+x.Message);
+				Console.WriteLine("GetUserProfile Error : "+x.Message);
 			}
 			return response != null ? response.ToString() : null;
 		}
@@ -341,7 +334,7 @@ namespace PelvaVan.Core
 
 			catch (Exception x)
 			{
-				Console.WriteLine("CreateUser Error : "+x.Message);
+				Console.WriteLine("UpdateUserProfile Error : "+x.Message);
 			}
 			return null;
 		}
@@ -441,7 +434,7 @@ namespace PelvaVan.Core
 			}
 			catch (Exception x)
 			{
-				Console.WriteLine("GetAllDonationItems Error : "+x.Message);
+				Console.WriteLine("GetDonationItemsList Error : "+x.Message);
 			}
 		}
 
@@ -674,12 +667,12 @@ namespace PelvaVan.Core
 				var msg = await _client.GetAsync(requestUrl);
 				var jsonString = await msg.Content.ReadAsStringAsync();
 
-				JObject responseObject = JObject.Parse(jsonString.ToString());
-				var myTagToken = responseObject.SelectToken("data") as JArray;
+				JObject responseObject = JObject.Parse(jsonString);
+				var mediaItems = responseObject.SelectToken("data") as JArray;
 
 				SQLClient.Instance.DeleteGallery();
 				List<Gallery> allGalleries = new List<Gallery>();
-				foreach (var element in myTagToken)
+				foreach (var element in mediaItems)
 				{
 					Gallery eachGallery = new Gallery(){
 						InstagramId = element.SelectToken("id").ToString(),
