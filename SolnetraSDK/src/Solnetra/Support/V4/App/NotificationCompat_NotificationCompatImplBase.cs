@@ -5,7 +5,8 @@ namespace Com.Solnetra.Support.V4.App {
 	public partial class NotificationCompat {
 
 		/// <summary>
-		/// The other half of NotificationCompatImplBase (its methods are in NotificationCompat.3.cs):
+		/// The other half of NotificationCompatImplBase (its methods are in
+		/// NotificationCompat_NotificationCompatImplJellybean.cs):
 		/// the class handle, the wrapping constructor, build, which the Jellybean, KitKat and
 		/// Api20 classes override, and the cached IDs and delegates of its methods.
 		/// </summary>
@@ -29,7 +30,7 @@ namespace Com.Solnetra.Support.V4.App {
 
 			protected NotificationCompatImplBase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-			// Its own IDs and delegates: without them the names in NotificationCompat.3.cs would
+			// Its own IDs and delegates: without them the names in its methods would
 			// reach the outer class's static method IDs.
 			static Delegate cb_getActionCount_Landroid_app_Notification_;
 			static IntPtr id_getActionCount_Landroid_app_Notification_;

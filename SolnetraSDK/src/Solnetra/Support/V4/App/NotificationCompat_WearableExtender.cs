@@ -6,7 +6,7 @@ namespace Com.Solnetra.Support.V4.App {
 
 		/// <summary>
 		/// The other half of WearableExtender (its members are in
-		/// Com.Solnetra.Support.V4.App.NotificationCompat.2.cs): its own class handle, so its
+		/// NotificationCompat_WearableExtender.Members.cs): its own class handle, so its
 		/// method IDs are looked up on the WearableExtender Java class and not on the outer
 		/// NotificationCompat one, the wrapping constructor, and the cached method IDs.
 		/// </summary>

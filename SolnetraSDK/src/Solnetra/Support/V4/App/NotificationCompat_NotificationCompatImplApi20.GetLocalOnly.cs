@@ -5,8 +5,9 @@ namespace Com.Solnetra.Support.V4.App {
 	public partial class NotificationCompat {
 
 		/// <summary>
-		/// The rest of NotificationCompatImplApi20 (NotificationCompat.4.cs): the getLocalOnly
-		/// callback its handler creates the delegate for, and the override that uses its cached ID.
+		/// The rest of NotificationCompatImplApi20 (in NotificationCompat_NotificationCompatImplKitKat.cs):
+		/// the getLocalOnly callback its handler creates the delegate for, and the override that
+		/// uses its cached ID.
 		/// </summary>
 		public partial class NotificationCompatImplApi20 {
 
