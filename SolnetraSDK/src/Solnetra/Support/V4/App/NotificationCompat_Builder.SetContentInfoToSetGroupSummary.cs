@@ -503,33 +503,6 @@ namespace Com.Solnetra.Support.V4.App {
 				return JNIEnv.ToLocalJniHandle (__this.SetGroupSummary (p0));
 			}
 #pragma warning restore 0169
-
-#pragma warning disable 0169
-			/// <summary>
-			/// This handler is found by name through registration metadata for setLargeIcon. The
-			/// static field keeps its delegate alive while Java holds it.
-			/// </summary>
-			static Delegate GetSetLargeIcon_Landroid_graphics_Bitmap_Handler ()
-			{
-				if (cb_setLargeIcon_Landroid_graphics_Bitmap_ == null)
-					cb_setLargeIcon_Landroid_graphics_Bitmap_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_SetLargeIcon_Landroid_graphics_Bitmap_);
-				return cb_setLargeIcon_Landroid_graphics_Bitmap_;
-			}
-
-			/// <summary>
-			/// Java calls this for a managed subclass's setLargeIcon. The Bitmap is wrapped without
-			/// taking ownership of the incoming reference.
-			/// </summary>
-			static IntPtr n_SetLargeIcon_Landroid_graphics_Bitmap_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-			{
-				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Android.Graphics.Bitmap p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_p0, JniHandleOwnership.DoNotTransfer);
-				// The virtual call lets a managed override run. The result is returned as a local
-				// reference that the JNI frame frees when this method returns.
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetLargeIcon (p0));
-				return __ret;
-			}
-#pragma warning restore 0169
 		}
 	}
 }

@@ -8,6 +8,33 @@ namespace Com.Solnetra.Support.V4.App
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']"
 		public partial class Builder : global::Java.Lang.Object {
 
+#pragma warning disable 0169
+			/// <summary>
+			/// This handler is found by name through registration metadata for setLargeIcon. The
+			/// static field keeps its delegate alive while Java holds it.
+			/// </summary>
+			static Delegate GetSetLargeIcon_Landroid_graphics_Bitmap_Handler ()
+			{
+				if (cb_setLargeIcon_Landroid_graphics_Bitmap_ == null)
+					cb_setLargeIcon_Landroid_graphics_Bitmap_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_SetLargeIcon_Landroid_graphics_Bitmap_);
+				return cb_setLargeIcon_Landroid_graphics_Bitmap_;
+			}
+
+			/// <summary>
+			/// Java calls this for a managed subclass's setLargeIcon. The Bitmap is wrapped without
+			/// taking ownership of the incoming reference.
+			/// </summary>
+			static IntPtr n_SetLargeIcon_Landroid_graphics_Bitmap_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Android.Graphics.Bitmap p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_p0, JniHandleOwnership.DoNotTransfer);
+				// The virtual call lets a managed override run. The result is returned as a local
+				// reference that the JNI frame frees when this method returns.
+				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetLargeIcon (p0));
+				return __ret;
+			}
+#pragma warning restore 0169
+
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat$Builder']/method[@name='setLargeIcon' and count(parameter)=1 and parameter[1][@type='android.graphics.Bitmap']]"
 			[Register ("setLargeIcon", "(Landroid/graphics/Bitmap;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;", "GetSetLargeIcon_Landroid_graphics_Bitmap_Handler")]
 			public virtual unsafe global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder SetLargeIcon (global::Android.Graphics.Bitmap p0)
@@ -574,28 +601,6 @@ namespace Com.Solnetra.Support.V4.App
 					// local reference table.
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
-			}
-
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat$Builder']/method[@name='setSound' and count(parameter)=1 and parameter[1][@type='android.net.Uri']]"
-			static Delegate GetSetSound_Landroid_net_Uri_Handler ()
-			{
-				// The delegate for setSound is cached on first use.
-				if (cb_setSound_Landroid_net_Uri_ == null)
-					cb_setSound_Landroid_net_Uri_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_SetSound_Landroid_net_Uri_);
-				return cb_setSound_Landroid_net_Uri_;
-			}
-
-			/// <summary>
-			/// Both this object and the Uri arrive as references borrowed from the JNI frame.
-			/// </summary>
-			static IntPtr n_SetSound_Landroid_net_Uri_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-			{
-				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				// The Uri is wrapped without taking ownership of the caller's reference.
-				global::Android.Net.Uri p0 = global::Java.Lang.Object.GetObject<global::Android.Net.Uri> (native_p0, JniHandleOwnership.DoNotTransfer);
-				// The returned builder is handed back to Java as a new local reference.
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetSound (p0));
-				return __ret;
 			}
 
 		}

@@ -8,30 +8,26 @@ namespace Com.Solnetra.Support.V4.App
 	public partial class NotificationCompat : global::Java.Lang.Object {
 		public partial class Builder : global::Java.Lang.Object {
 
-			/// <summary>
-			/// The lookup caches the resolved class in the handle field passed by reference, so the
-			/// class is searched for only while that field is still zero.
-			/// </summary>
-			internal new static IntPtr class_ref {
-				get {
-					return JNIEnv.FindClass ("com/solnetra/support/v4/app/NotificationCompat$Builder", ref java_class_handle);
-				}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat$Builder']/method[@name='setSound' and count(parameter)=1 and parameter[1][@type='android.net.Uri']]"
+			static Delegate GetSetSound_Landroid_net_Uri_Handler ()
+			{
+				// The delegate for setSound is cached on first use.
+				if (cb_setSound_Landroid_net_Uri_ == null)
+					cb_setSound_Landroid_net_Uri_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_SetSound_Landroid_net_Uri_);
+				return cb_setSound_Landroid_net_Uri_;
 			}
 
 			/// <summary>
-			/// The JNI class that the virtual-versus-nonvirtual test in each setter compares
-			/// against. Only an exact Builder instance uses ordinary virtual dispatch.
+			/// Both this object and the Uri arrive as references borrowed from the JNI frame.
 			/// </summary>
-			protected override IntPtr ThresholdClass {
-				get { return class_ref; }
-			}
-
-			/// <summary>
-			/// Each setter compares GetType() with this type. Any managed subclass fails the test
-			/// and takes the nonvirtual path.
-			/// </summary>
-			protected override global::System.Type ThresholdType {
-				get { return typeof (Builder); }
+			static IntPtr n_SetSound_Landroid_net_Uri_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				// The Uri is wrapped without taking ownership of the caller's reference.
+				global::Android.Net.Uri p0 = global::Java.Lang.Object.GetObject<global::Android.Net.Uri> (native_p0, JniHandleOwnership.DoNotTransfer);
+				// The returned builder is handed back to Java as a new local reference.
+				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetSound (p0));
+				return __ret;
 			}
 
 			static IntPtr id_setSound_Landroid_net_Uri_;
@@ -513,86 +509,6 @@ namespace Com.Solnetra.Support.V4.App
 				} finally {
 				}
 			}
-		}
-
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.CarExtender']"
-		[global::Android.Runtime.RegisterAttribute ("com/solnetra/support/v4/app/NotificationCompat$CarExtender", DoNotGenerateAcw=true)]
-		public sealed partial class CarExtender : global::Java.Lang.Object, global::Com.Solnetra.Support.V4.App.NotificationCompat.IExtender {
-
-
-			/// <summary>
-			/// This field holds the cached JNI class for CarExtender. It is kept separate from the
-			/// base class's field.
-			/// </summary>
-			internal new static IntPtr java_class_handle;
-			internal new static IntPtr class_ref {
-				get {
-					return JNIEnv.FindClass ("com/solnetra/support/v4/app/NotificationCompat$CarExtender", ref java_class_handle);
-				}
-			}
-
-			protected override IntPtr ThresholdClass {
-				get { return class_ref; }
-			}
-
-			protected override global::System.Type ThresholdType {
-				get { return typeof (CarExtender); }
-			}
-
-			/// <summary>
-			/// Used when an existing Java CarExtender is wrapped. The transfer argument decides
-			/// whether the wrapper takes ownership of the reference.
-			/// </summary>
-			internal CarExtender (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-			{
-			}
-			static IntPtr id_ctor;
-
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.CarExtender']/constructor[@name='NotificationCompat.CarExtender' and count(parameter)=0]"
-			[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-			public CarExtender () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-			{
-				// A handle already exists when the object is being created on behalf of an
-				// existing Java instance. In that case no new Java object is made.
-				if (Handle != IntPtr.Zero)
-					return;
-
-				try {
-
-					if (GetType () != typeof (CarExtender)) {
-						SetHandle (
-								global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "()V", new JValue [0]),
-								JniHandleOwnership.TransferLocalRef);
-						global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V", new JValue [0]);
-						return;
-					}
-
-					// The constructor ID is resolved once and then reused for later instances.
-					if (id_ctor == IntPtr.Zero)
-						id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
-					// StartCreateInstance allocates the Java object, and the local reference it
-					// returns is given to this wrapper.
-					SetHandle (
-							global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor), 
-							JniHandleOwnership.TransferLocalRef);
-					// FinishCreateInstance runs the Java no-argument constructor on the object
-					// that was just allocated.
-					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
-				} finally {
-				}
-			}
-
-			static IntPtr id_ctor_Landroid_app_Notification_;
-
-			static IntPtr id_getColor;
-
-			static IntPtr id_getLargeIcon;
-
-			static IntPtr id_extend_Lcom_solnetra_support_v4_app_NotificationCompat_Builder_;
-
-			static IntPtr id_setColor_I;
-
-			static IntPtr id_setLargeIcon_Landroid_graphics_Bitmap_;
 		}
 
 	}

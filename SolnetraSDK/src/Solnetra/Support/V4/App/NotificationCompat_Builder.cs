@@ -12,6 +12,32 @@ namespace Com.Solnetra.Support.V4.App {
 			/// </summary>
 			internal static new IntPtr java_class_handle;
 
+			/// <summary>
+			/// The lookup caches the resolved class in the handle field passed by reference, so the
+			/// class is searched for only while that field is still zero.
+			/// </summary>
+			internal new static IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("com/solnetra/support/v4/app/NotificationCompat$Builder", ref java_class_handle);
+				}
+			}
+
+			/// <summary>
+			/// The JNI class that the virtual-versus-nonvirtual test in each setter compares
+			/// against. Only an exact Builder instance uses ordinary virtual dispatch.
+			/// </summary>
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			/// <summary>
+			/// Each setter compares GetType() with this type. Any managed subclass fails the test
+			/// and takes the nonvirtual path.
+			/// </summary>
+			protected override global::System.Type ThresholdType {
+				get { return typeof (Builder); }
+			}
+
 			static IntPtr id_ctor_Landroid_content_Context_;
 
 			private static Delegate cb_getExtras;

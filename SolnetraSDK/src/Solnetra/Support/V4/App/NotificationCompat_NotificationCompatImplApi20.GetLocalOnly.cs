@@ -5,7 +5,7 @@ namespace Com.Solnetra.Support.V4.App {
 	public partial class NotificationCompat {
 
 		/// <summary>
-		/// The rest of NotificationCompatImplApi20 (in NotificationCompat_NotificationCompatImplKitKat.cs):
+		/// The rest of NotificationCompatImplApi20 (in NotificationCompat_NotificationCompatImplApi20.cs):
 		/// the getLocalOnly callback its handler creates the delegate for, and the override that
 		/// uses its cached ID.
 		/// </summary>

@@ -5,10 +5,10 @@ namespace Com.Solnetra.Support.V4.App {
 	public partial class NotificationCompat {
 
 		/// <summary>
-		/// The other half of NotificationCompatImplBase (its methods are in
-		/// NotificationCompat_NotificationCompatImplJellybean.cs):
-		/// the class handle, the wrapping constructor, build, which the Jellybean, KitKat and
-		/// Api20 classes override, and the cached IDs and delegates of its methods.
+		/// The other half of NotificationCompatImplBase (its accessors are in
+		/// NotificationCompat_NotificationCompatImplBase.Accessors.cs): the class handle, the
+		/// wrapping constructor, build, which the Jellybean, KitKat and Api20 classes override,
+		/// and the cached IDs and delegates of its methods.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/solnetra/support/v4/app/NotificationCompat$NotificationCompatImplBase", DoNotGenerateAcw=true)]
 		public partial class NotificationCompatImplBase {
