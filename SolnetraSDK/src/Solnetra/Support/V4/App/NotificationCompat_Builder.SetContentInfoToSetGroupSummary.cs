@@ -29,7 +29,7 @@ namespace Com.Solnetra.Support.V4.App {
 					// managed subclass, the Java implementation on ThresholdClass is called
 					// non-virtually. A virtual call there would dispatch back into the managed
 					// override, which would call this base again and recurse without end.
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setContentInfo_Ljava_lang_CharSequence_, __args), JniHandleOwnership.TransferLocalRef);
 					else
 						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentInfo", "(Ljava/lang/CharSequence;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
@@ -53,7 +53,7 @@ namespace Com.Solnetra.Support.V4.App {
 			public global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder SetContentInfo (string p0)
 			{
 				global::Java.Lang.String jls_p0 = p0 == null ? null : new global::Java.Lang.String (p0);
-				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __result = this.SetContentInfo ((global::Java.Lang.ICharSequence) jls_p0);
+				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __result = this.SetContentInfo (jls_p0);
 				if (jls_p0 != null) jls_p0.Dispose ();
 				return __result;
 			}
@@ -104,7 +104,7 @@ namespace Com.Solnetra.Support.V4.App {
 					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __rm;
 					// A managed subclass gets a non-virtual call to the Java method here, so Java
 					// dispatch does not re-enter the override.
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setContentIntent_Landroid_app_PendingIntent_, __args), JniHandleOwnership.TransferLocalRef);
 					else
 						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentIntent", "(Landroid/app/PendingIntent;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
@@ -152,7 +152,7 @@ namespace Com.Solnetra.Support.V4.App {
 					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __rm;
 					// Exact-type instances use the cached virtual method ID. Subclasses bypass
 					// Java dispatch to avoid recursing into their own override.
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setContentText_Ljava_lang_CharSequence_, __args), JniHandleOwnership.TransferLocalRef);
 					else
 						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentText", "(Ljava/lang/CharSequence;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
@@ -169,7 +169,7 @@ namespace Com.Solnetra.Support.V4.App {
 			public global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder SetContentText (string p0)
 			{
 				global::Java.Lang.String jls_p0 = p0 == null ? null : new global::Java.Lang.String (p0);
-				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __result = this.SetContentText ((global::Java.Lang.ICharSequence) jls_p0);
+				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __result = this.SetContentText (jls_p0);
 				if (jls_p0 != null) jls_p0.Dispose ();
 				return __result;
 			}
@@ -207,7 +207,7 @@ namespace Com.Solnetra.Support.V4.App {
 					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __rm;
 					// The same threshold rule applies as for the other setters: a virtual call for
 					// the exact type, a non-virtual call for subclasses.
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setContentTitle_Ljava_lang_CharSequence_, __args), JniHandleOwnership.TransferLocalRef);
 					else
 						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentTitle", "(Ljava/lang/CharSequence;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
@@ -223,7 +223,7 @@ namespace Com.Solnetra.Support.V4.App {
 			public global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder SetContentTitle (string p0)
 			{
 				global::Java.Lang.String jls_p0 = p0 == null ? null : new global::Java.Lang.String (p0);
-				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __result = this.SetContentTitle ((global::Java.Lang.ICharSequence) jls_p0);
+				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __result = this.SetContentTitle (jls_p0);
 				if (jls_p0 != null) jls_p0.Dispose ();
 				return __result;
 			}
@@ -263,7 +263,7 @@ namespace Com.Solnetra.Support.V4.App {
 					// This returns directly from each branch. Each branch still wraps the result
 					// with TransferLocalRef, so the returned local reference is owned by the
 					// wrapper.
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setDefaults_I, __args), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDefaults", "(I)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
@@ -306,7 +306,7 @@ namespace Com.Solnetra.Support.V4.App {
 					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __rm;
 					// Subclass instances take the non-virtual path so the Java setDeleteIntent
 					// body runs and Java does not call back into the override.
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setDeleteIntent_Landroid_app_PendingIntent_, __args), JniHandleOwnership.TransferLocalRef);
 					else
 						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDeleteIntent", "(Landroid/app/PendingIntent;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
@@ -346,7 +346,7 @@ namespace Com.Solnetra.Support.V4.App {
 					// The Bundle goes across as its existing handle, with no new local reference.
 					__args [0] = new JValue (p0);
 					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __rm;
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setExtras_Landroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
 					else
 						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExtras", "(Landroid/os/Bundle;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
@@ -389,7 +389,7 @@ namespace Com.Solnetra.Support.V4.App {
 					__args [0] = new JValue (p0);
 					__args [1] = new JValue (p1);
 					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __rm;
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setFullScreenIntent_Landroid_app_PendingIntent_Z, __args), JniHandleOwnership.TransferLocalRef);
 					else
 						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFullScreenIntent", "(Landroid/app/PendingIntent;Z)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
@@ -435,7 +435,7 @@ namespace Com.Solnetra.Support.V4.App {
 					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __rm;
 					// Subclasses call the Java setGroup non-virtually so their override is not
 					// entered again.
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setGroup_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 					else
 						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGroup", "(Ljava/lang/String;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
@@ -477,7 +477,7 @@ namespace Com.Solnetra.Support.V4.App {
 					__args [0] = new JValue (p0);
 					// The boolean needs no cleanup. Each branch returns the wrapped builder
 					// directly.
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setGroupSummary_Z, __args), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGroupSummary", "(Z)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);

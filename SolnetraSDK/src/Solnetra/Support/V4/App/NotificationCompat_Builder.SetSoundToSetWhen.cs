@@ -219,7 +219,7 @@ namespace Com.Solnetra.Support.V4.App
 				// A null string stays null instead of being wrapped, so Java receives null rather
 				// than an empty string.
 				global::Java.Lang.String java_p0 = p0 == null ? null : new global::Java.Lang.String (p0);
-				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret = SetSubText ((global::Java.Lang.ICharSequence) java_p0);
+				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret = SetSubText (java_p0);
 				// The temporary Java string is disposed once the call returns. The Java side still
 				// holds any reference it kept.
 				if (java_p0 != null) java_p0.Dispose ();
@@ -276,7 +276,7 @@ namespace Com.Solnetra.Support.V4.App
 				// This is the same null handling as SetSubText(string): null is passed through as
 				// null.
 				global::Java.Lang.String java_p0 = p0 == null ? null : new global::Java.Lang.String (p0);
-				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret = SetTicker ((global::Java.Lang.ICharSequence) java_p0);
+				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret = SetTicker (java_p0);
 				if (java_p0 != null) java_p0.Dispose ();
 				return __ret;
 			}
@@ -335,7 +335,7 @@ namespace Com.Solnetra.Support.V4.App
 				// Only the string is wrapped and disposed here. The RemoteViews belongs to the
 				// caller.
 				global::Java.Lang.String java_p0 = p0 == null ? null : new global::Java.Lang.String (p0);
-				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret = SetTicker ((global::Java.Lang.ICharSequence) java_p0, p1);
+				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret = SetTicker (java_p0, p1);
 				if (java_p0 != null) java_p0.Dispose ();
 				return __ret;
 			}

@@ -19,8 +19,8 @@ namespace Com.Solnetra.Support.V4.App {
 					// Same split as in every wrapper here: an exact type match calls virtually,
 					// while a managed subclass gets a nonvirtual call pinned to ThresholdClass so
 					// its own override is not re-entered through Java.
-					if (((object) this).GetType () == ThresholdType)
-						return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_getActionCount_Landroid_app_Notification_, __args);
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod  (Handle, id_getActionCount_Landroid_app_Notification_, __args);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getActionCount", "(Landroid/app/Notification;)I"), __args);
 				} finally {
@@ -53,8 +53,8 @@ namespace Com.Solnetra.Support.V4.App {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (p0);
-					if (((object) this).GetType () == ThresholdType)
-						return JNIEnv.GetString (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getCategory_Landroid_app_Notification_, __args), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getCategory_Landroid_app_Notification_, __args), JniHandleOwnership.TransferLocalRef);
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCategory", "(Landroid/app/Notification;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -94,8 +94,8 @@ namespace Com.Solnetra.Support.V4.App {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (p0);
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::Android.OS.Bundle>(JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getExtras_Landroid_app_Notification_, __args), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.OS.Bundle>(JNIEnv.CallObjectMethod  (Handle, id_getExtras_Landroid_app_Notification_, __args), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Android.OS.Bundle>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getExtras", "(Landroid/app/Notification;)Landroid/os/Bundle;"), __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -131,8 +131,8 @@ namespace Com.Solnetra.Support.V4.App {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (p0);
-					if (((object) this).GetType () == ThresholdType)
-						return JNIEnv.GetString (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getGroup_Landroid_app_Notification_, __args), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getGroup_Landroid_app_Notification_, __args), JniHandleOwnership.TransferLocalRef);
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getGroup", "(Landroid/app/Notification;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -167,8 +167,8 @@ namespace Com.Solnetra.Support.V4.App {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (p0);
-					if (((object) this).GetType () == ThresholdType)
-						return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_getLocalOnly_Landroid_app_Notification_, __args);
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallBooleanMethod  (Handle, id_getLocalOnly_Landroid_app_Notification_, __args);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLocalOnly", "(Landroid/app/Notification;)Z"), __args);
 				} finally {
@@ -203,8 +203,8 @@ namespace Com.Solnetra.Support.V4.App {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (p0);
-					if (((object) this).GetType () == ThresholdType)
-						return JNIEnv.GetString (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getSortKey_Landroid_app_Notification_, __args), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getSortKey_Landroid_app_Notification_, __args), JniHandleOwnership.TransferLocalRef);
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSortKey", "(Landroid/app/Notification;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -240,8 +240,8 @@ namespace Com.Solnetra.Support.V4.App {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (p0);
-					if (((object) this).GetType () == ThresholdType)
-						return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_isGroupSummary_Landroid_app_Notification_, __args);
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallBooleanMethod  (Handle, id_isGroupSummary_Landroid_app_Notification_, __args);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isGroupSummary", "(Landroid/app/Notification;)Z"), __args);
 				} finally {

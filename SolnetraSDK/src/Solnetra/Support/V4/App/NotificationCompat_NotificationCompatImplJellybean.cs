@@ -71,8 +71,8 @@ namespace Com.Solnetra.Support.V4.App
 					// dispatch to any Java override; for a managed subclass a virtual call would
 					// come back into the managed override and recurse, so the else branch makes a
 					// nonvirtual call that runs this class's Java body.
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::Android.App.Notification>(JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_build_Lcom_solnetra_support_v4_app_NotificationCompat_Builder_, __args), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.App.Notification>(JNIEnv.CallObjectMethod  (Handle, id_build_Lcom_solnetra_support_v4_app_NotificationCompat_Builder_, __args), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Android.App.Notification>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "(Lcom/solnetra/support/v4/app/NotificationCompat$Builder;)Landroid/app/Notification;"), __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -127,8 +127,8 @@ namespace Com.Solnetra.Support.V4.App
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (p0);
-					if (((object) this).GetType () == ThresholdType)
-						return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_getActionCount_Landroid_app_Notification_, __args);
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod  (Handle, id_getActionCount_Landroid_app_Notification_, __args);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getActionCount", "(Landroid/app/Notification;)I"), __args);
 				} finally {
@@ -169,8 +169,8 @@ namespace Com.Solnetra.Support.V4.App
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (p0);
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::Android.OS.Bundle>(JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getExtras_Landroid_app_Notification_, __args), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.OS.Bundle>(JNIEnv.CallObjectMethod  (Handle, id_getExtras_Landroid_app_Notification_, __args), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Android.OS.Bundle>(JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getExtras", "(Landroid/app/Notification;)Landroid/os/Bundle;"), __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -209,8 +209,8 @@ namespace Com.Solnetra.Support.V4.App
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (p0);
-					if (((object) this).GetType () == ThresholdType)
-						return JNIEnv.GetString (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getGroup_Landroid_app_Notification_, __args), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getGroup_Landroid_app_Notification_, __args), JniHandleOwnership.TransferLocalRef);
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getGroup", "(Landroid/app/Notification;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -249,8 +249,8 @@ namespace Com.Solnetra.Support.V4.App
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (p0);
-					if (((object) this).GetType () == ThresholdType)
-						return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_getLocalOnly_Landroid_app_Notification_, __args);
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallBooleanMethod  (Handle, id_getLocalOnly_Landroid_app_Notification_, __args);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLocalOnly", "(Landroid/app/Notification;)Z"), __args);
 				} finally {
