@@ -217,8 +217,7 @@ namespace Com.Solnetra.Support.V4.App {
 				// Notification is passed to Java as a null reference.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				int __ret = JNIEnv.CallStaticIntMethod  (class_ref, id_getActionCount_Landroid_app_Notification_, __args);
-				return __ret;
+				return JNIEnv.CallStaticIntMethod  (class_ref, id_getActionCount_Landroid_app_Notification_, __args);
 			} finally {
 			}
 		}
@@ -235,8 +234,7 @@ namespace Com.Solnetra.Support.V4.App {
 				__args [0] = new JValue (p0);
 				// The string result arrives as a local reference; TransferLocalRef makes GetString
 				// release it once it has been converted, and a Java null becomes a C# null.
-				string __ret = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getCategory_Landroid_app_Notification_, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getCategory_Landroid_app_Notification_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -253,8 +251,7 @@ namespace Com.Solnetra.Support.V4.App {
 				__args [0] = new JValue (p0);
 				// GetObject takes ownership of the local Bundle reference; a Java null result
 				// comes back as null, not an empty Bundle.
-				global::Android.OS.Bundle __ret = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getExtras_Landroid_app_Notification_, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getExtras_Landroid_app_Notification_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -269,8 +266,7 @@ namespace Com.Solnetra.Support.V4.App {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				string __ret = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getGroup_Landroid_app_Notification_, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getGroup_Landroid_app_Notification_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -285,8 +281,7 @@ namespace Com.Solnetra.Support.V4.App {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				bool __ret = JNIEnv.CallStaticBooleanMethod  (class_ref, id_getLocalOnly_Landroid_app_Notification_, __args);
-				return __ret;
+				return JNIEnv.CallStaticBooleanMethod  (class_ref, id_getLocalOnly_Landroid_app_Notification_, __args);
 			} finally {
 			}
 		}
@@ -301,8 +296,7 @@ namespace Com.Solnetra.Support.V4.App {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				string __ret = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getSortKey_Landroid_app_Notification_, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getSortKey_Landroid_app_Notification_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -317,8 +311,7 @@ namespace Com.Solnetra.Support.V4.App {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				bool __ret = JNIEnv.CallStaticBooleanMethod  (class_ref, id_isGroupSummary_Landroid_app_Notification_, __args);
-				return __ret;
+				return JNIEnv.CallStaticBooleanMethod  (class_ref, id_isGroupSummary_Landroid_app_Notification_, __args);
 			} finally {
 			}
 		}

@@ -14,8 +14,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.BigPictureStyle __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.BigPictureStyle> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.Graphics.Bitmap p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.BigPicture (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.BigPicture (p0));
 			}
 
 			[Register ("bigPicture", "(Landroid/graphics/Bitmap;)Lcom/solnetra/support/v4/app/NotificationCompat$BigPictureStyle;", "GetBigPicture_Landroid_graphics_Bitmap_Handler")]
@@ -48,8 +47,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.BigPictureStyle __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.BigPictureStyle> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Java.Lang.ICharSequence p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetBigContentTitle (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetBigContentTitle (p0));
 			}
 
 #pragma warning disable 0169
@@ -113,8 +111,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.BigPictureStyle __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.BigPictureStyle> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Java.Lang.ICharSequence p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetSummaryText (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetSummaryText (p0));
 			}
 
 #pragma warning disable 0169

@@ -120,8 +120,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.BigTextStyle __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.BigTextStyle> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Java.Lang.ICharSequence p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.BigText (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.BigText (p0));
 			}
 
 #pragma warning disable 0169
@@ -182,8 +181,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.BigTextStyle __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.BigTextStyle> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Java.Lang.ICharSequence p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetBigContentTitle (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetBigContentTitle (p0));
 			}
 
 #pragma warning disable 0169
@@ -235,8 +233,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.BigTextStyle __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.BigTextStyle> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Java.Lang.ICharSequence p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetSummaryText (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetSummaryText (p0));
 			}
 
 #pragma warning disable 0169

@@ -83,8 +83,7 @@ namespace Com.Solnetra.Support.V4.App {
 				// The virtual call runs the managed override if there is one. The result goes back
 				// as a new local reference, which the JNI frame frees once this native method
 				// returns.
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetContentInfo (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetContentInfo (p0));
 			}
 #pragma warning restore 0169
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setContentIntent' and count(parameter)=1 and parameter[1][@type='android.app.PendingIntent']]"
@@ -133,8 +132,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.PendingIntent p0 = global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetContentIntent (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetContentIntent (p0));
 			}
 #pragma warning restore 0169
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setContentText' and count(parameter)=1 and parameter[1][@type='java.lang.CharSequence']]"
@@ -189,8 +187,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Java.Lang.ICharSequence p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetContentText (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetContentText (p0));
 			}
 #pragma warning restore 0169
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setContentTitle' and count(parameter)=1 and parameter[1][@type='java.lang.CharSequence']]"
@@ -243,8 +240,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Java.Lang.ICharSequence p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetContentTitle (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetContentTitle (p0));
 			}
 #pragma warning restore 0169
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setDefaults' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -330,8 +326,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.PendingIntent p0 = global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetDeleteIntent (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetDeleteIntent (p0));
 			}
 #pragma warning restore 0169
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setExtras' and count(parameter)=1 and parameter[1][@type='android.os.Bundle']]"
@@ -370,8 +365,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.OS.Bundle p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetExtras (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetExtras (p0));
 			}
 #pragma warning restore 0169
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setFullScreenIntent' and count(parameter)=2 and parameter[1][@type='android.app.PendingIntent'] and parameter[2][@type='boolean']]"
@@ -415,8 +409,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.PendingIntent p0 = global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetFullScreenIntent (p0, p1));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetFullScreenIntent (p0, p1));
 			}
 #pragma warning restore 0169
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setGroup' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -461,8 +454,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetGroup (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetGroup (p0));
 			}
 #pragma warning restore 0169
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setGroupSummary' and count(parameter)=1 and parameter[1][@type='boolean']]"

@@ -30,8 +30,7 @@ namespace Com.Solnetra.Support.V4.App
 				global::Android.Graphics.Bitmap p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// The virtual call lets a managed override run. The result is returned as a local
 				// reference that the JNI frame frees when this method returns.
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetLargeIcon (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetLargeIcon (p0));
 			}
 #pragma warning restore 0169
 
@@ -392,10 +391,7 @@ namespace Com.Solnetra.Support.V4.App
 				// The argument is wrapped without taking ownership, because Java still holds the
 				// reference. A null handle from Java is passed through to the managed method.
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
-				// The result is kept in __ret before returning so that the conversion to a local
-				// handle happens while the wrappers are still in scope.
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetPublicVersion (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetPublicVersion (p0));
 			}
 
 			/// <summary>
@@ -569,8 +565,7 @@ namespace Com.Solnetra.Support.V4.App
 				// The Java string reference is read but not released, because it belongs to the
 				// caller's frame.
 				string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetSortKey (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetSortKey (p0));
 			}
 
 			/// <summary>

@@ -26,8 +26,7 @@ namespace Com.Solnetra.Support.V4.App
 				// The Uri is wrapped without taking ownership of the caller's reference.
 				global::Android.Net.Uri p0 = global::Java.Lang.Object.GetObject<global::Android.Net.Uri> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// The returned builder is handed back to Java as a new local reference.
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetSound (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetSound (p0));
 			}
 
 			static IntPtr id_setSound_Landroid_net_Uri_;
@@ -92,8 +91,7 @@ namespace Com.Solnetra.Support.V4.App
 				global::Android.Net.Uri p0 = global::Java.Lang.Object.GetObject<global::Android.Net.Uri> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// The result is returned as a new local reference, because Java takes ownership of
 				// a returned reference.
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetSound (p0, p1));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetSound (p0, p1));
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setSound' and count(parameter)=2 and parameter[1][@type='android.net.Uri'] and parameter[2][@type='int']]"
@@ -141,8 +139,7 @@ namespace Com.Solnetra.Support.V4.App
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Style p0 = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Style> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetStyle (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetStyle (p0));
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setStyle' and count(parameter)=1 and parameter[1][@type='com.solnetra.support.v4.app.NotificationCompat.Style']]"
@@ -184,8 +181,7 @@ namespace Com.Solnetra.Support.V4.App
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Java.Lang.ICharSequence p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetSubText (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetSubText (p0));
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setSubText' and count(parameter)=1 and parameter[1][@type='java.lang.CharSequence']]"
@@ -243,8 +239,7 @@ namespace Com.Solnetra.Support.V4.App
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Java.Lang.ICharSequence p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetTicker (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetTicker (p0));
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setTicker' and count(parameter)=1 and parameter[1][@type='java.lang.CharSequence']]"
@@ -300,8 +295,7 @@ namespace Com.Solnetra.Support.V4.App
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Java.Lang.ICharSequence p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p0, JniHandleOwnership.DoNotTransfer);
 				global::Android.Widget.RemoteViews p1 = global::Java.Lang.Object.GetObject<global::Android.Widget.RemoteViews> (native_p1, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetTicker (p0, p1));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetTicker (p0, p1));
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setTicker' and count(parameter)=2 and parameter[1][@type='java.lang.CharSequence'] and parameter[2][@type='android.widget.RemoteViews']]"

@@ -15,8 +15,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplApi20 __this = global::Java.Lang.Object.GetObject<Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplApi20> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
-				bool __ret = __this.GetLocalOnly (p0);
-				return __ret;
+				return __this.GetLocalOnly (p0);
 			}
 
 			[Register ("getLocalOnly", "(Landroid/app/Notification;)Z", "GetGetLocalOnly_Landroid_app_Notification_Handler")]

@@ -58,8 +58,7 @@ namespace Com.Solnetra.Support.V4.App
 			{
 				Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplApi20 __this = global::Java.Lang.Object.GetObject<Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplApi20> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder p0 = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Build (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.Build (p0));
 			}
 			
 			// method id for __md_methods
@@ -101,8 +100,7 @@ namespace Com.Solnetra.Support.V4.App
 			{
 				Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplApi20 __this = global::Java.Lang.Object.GetObject<Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplApi20> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.NewString (__this.GetGroup (p0));
-				return __ret;
+				return JNIEnv.NewString (__this.GetGroup (p0));
 			}
 			
 			// method id for __md_methods

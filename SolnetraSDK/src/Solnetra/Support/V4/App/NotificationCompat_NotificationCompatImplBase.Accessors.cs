@@ -36,8 +36,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplBase __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
-				int __ret = __this.GetActionCount (p0);
-				return __ret;
+				return __this.GetActionCount (p0);
 			}
 #pragma warning restore 0169
 
@@ -78,8 +77,7 @@ namespace Com.Solnetra.Support.V4.App {
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// NewString copies the managed result into a new Java string; a null managed
 				// string becomes a Java null.
-				IntPtr __ret = JNIEnv.NewString (__this.GetCategory (p0));
-				return __ret;
+				return JNIEnv.NewString (__this.GetCategory (p0));
 			}
 #pragma warning restore 0169
 
@@ -115,8 +113,7 @@ namespace Com.Solnetra.Support.V4.App {
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplBase __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// The Bundle's Java peer is returned to Java as a local reference.
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetExtras (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.GetExtras (p0));
 			}
 #pragma warning restore 0169
 
@@ -151,8 +148,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplBase __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.NewString (__this.GetGroup (p0));
-				return __ret;
+				return JNIEnv.NewString (__this.GetGroup (p0));
 			}
 #pragma warning restore 0169
 
@@ -187,8 +183,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplBase __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
-				bool __ret = __this.GetLocalOnly (p0);
-				return __ret;
+				return __this.GetLocalOnly (p0);
 			}
 #pragma warning restore 0169
 
@@ -224,8 +219,7 @@ namespace Com.Solnetra.Support.V4.App {
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplBase __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// The managed sort key is copied into a new Java string for the caller.
-				IntPtr __ret = JNIEnv.NewString (__this.GetSortKey (p0));
-				return __ret;
+				return JNIEnv.NewString (__this.GetSortKey (p0));
 			}
 #pragma warning restore 0169
 
@@ -266,8 +260,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplBase __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
-				bool __ret = __this.IsGroupSummary (p0);
-				return __ret;
+				return __this.IsGroupSummary (p0);
 			}
 #pragma warning restore 0169
 		}

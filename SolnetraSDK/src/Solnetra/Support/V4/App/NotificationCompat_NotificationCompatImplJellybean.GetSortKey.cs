@@ -18,8 +18,7 @@ namespace Com.Solnetra.Support.V4.App
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// NewString creates a new local reference that is handed back to Java as the
 				// return value. This method does not free it.
-				IntPtr __ret = JNIEnv.NewString (__this.GetSortKey (p0));
-				return __ret;
+				return JNIEnv.NewString (__this.GetSortKey (p0));
 			}
 			
 			/// <summary>

@@ -26,8 +26,7 @@ namespace Com.Solnetra.Support.V4.App
 			{
 				Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplJellybean __this = global::Java.Lang.Object.GetObject<Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplJellybean> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
-				bool __ret = __this.IsGroupSummary (p0);
-				return __ret;
+				return __this.IsGroupSummary (p0);
 			}
 			
 			/// <summary>

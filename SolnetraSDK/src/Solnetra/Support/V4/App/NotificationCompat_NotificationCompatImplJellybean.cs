@@ -109,8 +109,7 @@ namespace Com.Solnetra.Support.V4.App
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder p0 = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// The returned Notification is handed back as a fresh local reference, which the
 				// Java side owns once this callback returns.
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Build (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.Build (p0));
 			}
 #pragma warning restore 0169
 
@@ -152,8 +151,7 @@ namespace Com.Solnetra.Support.V4.App
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplJellybean __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplJellybean> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
-				int __ret = __this.GetActionCount (p0);
-				return __ret;
+				return __this.GetActionCount (p0);
 			}
 #pragma warning restore 0169
 
@@ -192,8 +190,7 @@ namespace Com.Solnetra.Support.V4.App
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// ToLocalJniHandle gives Java a local reference to the managed Bundle's Java peer;
 				// a null result becomes a Java null.
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetExtras (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.GetExtras (p0));
 			}
 #pragma warning restore 0169
 
@@ -232,8 +229,7 @@ namespace Com.Solnetra.Support.V4.App
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// Strings cross the boundary by value: the managed result is copied into a new
 				// Java string and that local reference is what Java receives.
-				IntPtr __ret = JNIEnv.NewString (__this.GetGroup (p0));
-				return __ret;
+				return JNIEnv.NewString (__this.GetGroup (p0));
 			}
 #pragma warning restore 0169
 
@@ -270,8 +266,7 @@ namespace Com.Solnetra.Support.V4.App
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplJellybean __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplJellybean> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
-				bool __ret = __this.GetLocalOnly (p0);
-				return __ret;
+				return __this.GetLocalOnly (p0);
 			}
 #pragma warning restore 0169
 

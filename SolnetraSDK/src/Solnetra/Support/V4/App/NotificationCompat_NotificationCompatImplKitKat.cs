@@ -68,8 +68,7 @@ namespace Com.Solnetra.Support.V4.App
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder p0 = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// ToLocalJniHandle gives Java its own local reference to the returned
 				// Notification, which keeps it independent of the managed wrapper's lifetime.
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Build (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.Build (p0));
 			}
 			
 			// method id for __md_methods
@@ -119,8 +118,7 @@ namespace Com.Solnetra.Support.V4.App
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// The result is a primitive int, so it is returned by value with no handle to
 				// manage.
-				int __ret = __this.GetActionCount (p0);
-				return __ret;
+				return __this.GetActionCount (p0);
 			}
 
 			// method id for __md_methods
@@ -161,8 +159,7 @@ namespace Com.Solnetra.Support.V4.App
 				Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplKitKat __this = global::Java.Lang.Object.GetObject<Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplKitKat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// A null Bundle converts to a zero handle, which Java sees as null.
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetExtras (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.GetExtras (p0));
 			}
 			
 			// method id for __md_methods
@@ -198,8 +195,7 @@ namespace Com.Solnetra.Support.V4.App
 				Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplKitKat __this = global::Java.Lang.Object.GetObject<Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplKitKat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// The group string is passed back to Java as a new local reference.
-				IntPtr __ret = JNIEnv.NewString (__this.GetGroup (p0));
-				return __ret;
+				return JNIEnv.NewString (__this.GetGroup (p0));
 			}
 			
 			// method id for __md_methods
@@ -234,8 +230,7 @@ namespace Com.Solnetra.Support.V4.App
 			{
 				Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplKitKat __this = global::Java.Lang.Object.GetObject<Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplKitKat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
-				bool __ret = __this.GetLocalOnly (p0);
-				return __ret;
+				return __this.GetLocalOnly (p0);
 			}
 			
 			// method id for __md_methods
@@ -274,8 +269,7 @@ namespace Com.Solnetra.Support.V4.App
 				Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplKitKat __this = global::Java.Lang.Object.GetObject<Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplKitKat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// This mirrors the Jellybean sort-key callback but wraps this as the KitKat type.
-				IntPtr __ret = JNIEnv.NewString (__this.GetSortKey (p0));
-				return __ret;
+				return JNIEnv.NewString (__this.GetSortKey (p0));
 			}
 			
 			// method id for __md_methods
@@ -310,8 +304,7 @@ namespace Com.Solnetra.Support.V4.App
 			{
 				Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplKitKat __this = global::Java.Lang.Object.GetObject<Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplKitKat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
-				bool __ret = __this.IsGroupSummary (p0);
-				return __ret;
+				return __this.IsGroupSummary (p0);
 			}
 
 			// method id for __md_methods

@@ -294,8 +294,7 @@ namespace Com.Solnetra.Support.V4.App {
                     __args [0] = new JValue (p0);
                     // The result's local reference is owned by the wrapper that GetObject returns.
                     // The caller releases nothing.
-                    global::Com.Solnetra.Support.V4.App.NotificationCompat.WearableExtender __ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.WearableExtender> (JNIEnv.CallObjectMethod (Handle, id_addPage_Landroid_app_Notification_, __args), JniHandleOwnership.TransferLocalRef);
-                    return __ret;
+                    return global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.WearableExtender> (JNIEnv.CallObjectMethod (Handle, id_addPage_Landroid_app_Notification_, __args), JniHandleOwnership.TransferLocalRef);
                 } finally {
                 }
             }
@@ -318,8 +317,7 @@ namespace Com.Solnetra.Support.V4.App {
                     // The converted handle is passed, not the managed list. Passing the list
                     // itself would not match the java.util.List signature.
                     __args [0] = new JValue (native_p0);
-                    global::Com.Solnetra.Support.V4.App.NotificationCompat.WearableExtender __ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.WearableExtender> (JNIEnv.CallObjectMethod (Handle, id_addPages_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-                    return __ret;
+                    return global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.WearableExtender> (JNIEnv.CallObjectMethod (Handle, id_addPages_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
                 } finally {
                     // The local reference is deleted even if the Java call throws. Without this,
                     // repeated calls would pile up local references, whose table is limited per
@@ -388,8 +386,7 @@ namespace Com.Solnetra.Support.V4.App {
                     // The builder is passed by its existing handle. This method creates no
                     // reference of its own, so none is released.
                     __args [0] = new JValue (p0);
-                    global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod (Handle, id_extend_Lcom_solnetra_support_v4_app_NotificationCompat_Builder_, __args), JniHandleOwnership.TransferLocalRef);
-                    return __ret;
+                    return global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod (Handle, id_extend_Lcom_solnetra_support_v4_app_NotificationCompat_Builder_, __args), JniHandleOwnership.TransferLocalRef);
                 } finally {
                 }
             }
@@ -406,8 +403,7 @@ namespace Com.Solnetra.Support.V4.App {
                 try {
                     JValue* __args = stackalloc JValue [1];
                     __args [0] = new JValue (p0);
-                    global::Com.Solnetra.Support.V4.App.NotificationCompat.WearableExtender __ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.WearableExtender> (JNIEnv.CallObjectMethod (Handle, id_setBackground_Landroid_graphics_Bitmap_, __args), JniHandleOwnership.TransferLocalRef);
-                    return __ret;
+                    return global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.WearableExtender> (JNIEnv.CallObjectMethod (Handle, id_setBackground_Landroid_graphics_Bitmap_, __args), JniHandleOwnership.TransferLocalRef);
                 } finally {
                 }
             }
@@ -516,8 +512,7 @@ namespace Com.Solnetra.Support.V4.App {
                 try {
                     JValue* __args = stackalloc JValue [1];
                     __args [0] = new JValue (p0);
-                    global::Com.Solnetra.Support.V4.App.NotificationCompat.WearableExtender __ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.WearableExtender> (JNIEnv.CallObjectMethod (Handle, id_setDisplayIntent_Landroid_app_PendingIntent_, __args), JniHandleOwnership.TransferLocalRef);
-                    return __ret;
+                    return global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.WearableExtender> (JNIEnv.CallObjectMethod (Handle, id_setDisplayIntent_Landroid_app_PendingIntent_, __args), JniHandleOwnership.TransferLocalRef);
                 } finally {
                 }
             }
