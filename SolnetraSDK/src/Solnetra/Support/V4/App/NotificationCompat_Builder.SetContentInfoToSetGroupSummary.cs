@@ -23,20 +23,20 @@ namespace Com.Solnetra.Support.V4.App {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_p0);
-					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __rm;
+					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret;
 					// The type check keeps managed overrides from running twice. If this object is
 					// exactly the bound type, a normal virtual JNI call is made. If it is a
 					// managed subclass, the Java implementation on ThresholdClass is called
 					// non-virtually. A virtual call there would dispatch back into the managed
 					// override, which would call this base again and recurse without end.
 					if (GetType () == ThresholdType)
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setContentInfo_Ljava_lang_CharSequence_, __args), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setContentInfo_Ljava_lang_CharSequence_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentInfo", "(Ljava/lang/CharSequence;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentInfo", "(Ljava/lang/CharSequence;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 					// TransferLocalRef hands the returned local reference to the wrapper, so it
 					// must not be deleted here as well. The Java builder returns itself for
 					// chaining, so the result usually wraps the same Java object as this.
-					return __rm;
+					return __ret;
 				} finally {
 					// This must run after the call and only once. The handle is not used after
 					// this point.
@@ -100,14 +100,14 @@ namespace Com.Solnetra.Support.V4.App {
 					// local reference is created. That is why the finally block has nothing to
 					// release.
 					__args [0] = new JValue (p0);
-					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __rm;
+					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret;
 					// A managed subclass gets a non-virtual call to the Java method here, so Java
 					// dispatch does not re-enter the override.
 					if (GetType () == ThresholdType)
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setContentIntent_Landroid_app_PendingIntent_, __args), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setContentIntent_Landroid_app_PendingIntent_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentIntent", "(Landroid/app/PendingIntent;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
-					return __rm;
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentIntent", "(Landroid/app/PendingIntent;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return __ret;
 				} finally {
 				}
 			}
@@ -147,14 +147,14 @@ namespace Com.Solnetra.Support.V4.App {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_p0);
-					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __rm;
+					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret;
 					// Exact-type instances use the cached virtual method ID. Subclasses bypass
 					// Java dispatch to avoid recursing into their own override.
 					if (GetType () == ThresholdType)
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setContentText_Ljava_lang_CharSequence_, __args), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setContentText_Ljava_lang_CharSequence_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentText", "(Ljava/lang/CharSequence;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
-					return __rm;
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentText", "(Ljava/lang/CharSequence;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return __ret;
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
@@ -201,14 +201,14 @@ namespace Com.Solnetra.Support.V4.App {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_p0);
-					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __rm;
+					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret;
 					// The same threshold rule applies as for the other setters: a virtual call for
 					// the exact type, a non-virtual call for subclasses.
 					if (GetType () == ThresholdType)
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setContentTitle_Ljava_lang_CharSequence_, __args), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setContentTitle_Ljava_lang_CharSequence_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentTitle", "(Ljava/lang/CharSequence;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
-					return __rm;
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentTitle", "(Ljava/lang/CharSequence;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return __ret;
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
@@ -299,14 +299,14 @@ namespace Com.Solnetra.Support.V4.App {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (p0);
-					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __rm;
+					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret;
 					// Subclass instances take the non-virtual path so the Java setDeleteIntent
 					// body runs and Java does not call back into the override.
 					if (GetType () == ThresholdType)
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setDeleteIntent_Landroid_app_PendingIntent_, __args), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setDeleteIntent_Landroid_app_PendingIntent_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDeleteIntent", "(Landroid/app/PendingIntent;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
-					return __rm;
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDeleteIntent", "(Landroid/app/PendingIntent;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return __ret;
 				} finally {
 				}
 			}
@@ -340,12 +340,12 @@ namespace Com.Solnetra.Support.V4.App {
 					JValue* __args = stackalloc JValue [1];
 					// The Bundle goes across as its existing handle, with no new local reference.
 					__args [0] = new JValue (p0);
-					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __rm;
+					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret;
 					if (GetType () == ThresholdType)
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setExtras_Landroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setExtras_Landroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExtras", "(Landroid/os/Bundle;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
-					return __rm;
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExtras", "(Landroid/os/Bundle;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return __ret;
 				} finally {
 				}
 			}
@@ -382,12 +382,12 @@ namespace Com.Solnetra.Support.V4.App {
 					JValue* __args = stackalloc JValue [2];
 					__args [0] = new JValue (p0);
 					__args [1] = new JValue (p1);
-					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __rm;
+					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret;
 					if (GetType () == ThresholdType)
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setFullScreenIntent_Landroid_app_PendingIntent_Z, __args), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setFullScreenIntent_Landroid_app_PendingIntent_Z, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFullScreenIntent", "(Landroid/app/PendingIntent;Z)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
-					return __rm;
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFullScreenIntent", "(Landroid/app/PendingIntent;Z)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return __ret;
 				} finally {
 				}
 			}
@@ -425,14 +425,14 @@ namespace Com.Solnetra.Support.V4.App {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_p0);
-					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __rm;
+					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret;
 					// Subclasses call the Java setGroup non-virtually so their override is not
 					// entered again.
 					if (GetType () == ThresholdType)
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setGroup_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setGroup_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGroup", "(Ljava/lang/String;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
-					return __rm;
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGroup", "(Ljava/lang/String;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return __ret;
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
