@@ -61,7 +61,6 @@ namespace Com.Solnetra.Support.V4.App
 				return JNIEnv.ToLocalJniHandle (__this.Build (p0));
 			}
 			
-			// method id for __md_methods
 			private static IntPtr id_build_Lcom_solnetra_support_v4_app_NotificationCompat_Builder_;
 			/// <summary>
 			/// Build registers against the Api20 Java class through class_ref, so the id is
@@ -103,7 +102,6 @@ namespace Com.Solnetra.Support.V4.App
 				return JNIEnv.NewString (__this.GetGroup (p0));
 			}
 			
-			// method id for __md_methods
 			private static IntPtr id_getGroup_Landroid_app_Notification_;
 			[Register ("getGroup", "(Landroid/app/Notification;)Ljava/lang/String;", "GetGetGroup_Landroid_app_Notification_Handler")]
 			public unsafe override global::System.String GetGroup (global::Android.App.Notification p0)
@@ -134,17 +132,14 @@ namespace Com.Solnetra.Support.V4.App
 				return cb_getLocalOnly_Landroid_app_Notification_;
 			}
 
-			// method id for __md_methods
 			private static IntPtr id_getLocalOnly_Landroid_app_Notification_;
 			/// <summary>
 			/// This delegate and method id are cached per class, alongside the ones for
 			/// isGroupSummary.
 			/// </summary>
 			private static Delegate cb_getSortKey_Landroid_app_Notification_;
-			// method id for __md_methods
 			private static IntPtr id_getSortKey_Landroid_app_Notification_;
 			private static Delegate cb_isGroupSummary_Landroid_app_Notification_;
-			// method id for __md_methods
 			private static IntPtr id_isGroupSummary_Landroid_app_Notification_;
 		}
 	}

@@ -114,7 +114,7 @@ namespace Com.Solnetra.Support.V4.App
 #pragma warning restore 0169
 
 			/// <summary>
-			/// Method ID cache for getActionCount; zero until the first call resolves it.
+			/// Method ID cache for build; zero until the first call resolves it.
 			/// </summary>
 			static IntPtr id_build_Lcom_solnetra_support_v4_app_NotificationCompat_Builder_;
 			[Register ("getActionCount", "(Landroid/app/Notification;)I", "GetGetActionCount_Landroid_app_Notification_Handler")]

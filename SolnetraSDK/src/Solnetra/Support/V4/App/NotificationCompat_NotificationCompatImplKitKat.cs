@@ -6,8 +6,8 @@ namespace Com.Solnetra.Support.V4.App
 	public partial class NotificationCompat
 	{
 		/// <summary>
-		/// This is the KitKat variant. It overrides every Jellybean operation and adds build,
-		/// extras and action count. Each method forwards to the same-named method on its Java
+		/// This is the KitKat variant. It overrides every Jellybean operation, build, extras and
+		/// action count included. Each method forwards to the same-named method on its Java
 		/// counterpart.
 		/// </summary>
 		public class NotificationCompatImplKitKat : NotificationCompatImplJellybean
@@ -71,7 +71,6 @@ namespace Com.Solnetra.Support.V4.App
 				return JNIEnv.ToLocalJniHandle (__this.Build (p0));
 			}
 			
-			// method id for __md_methods
 			private static IntPtr id_build_Lcom_solnetra_support_v4_app_NotificationCompat_Builder_;
 			/// <summary>
 			/// The signature means: takes the Java NotificationCompat$Builder, returns a
@@ -121,7 +120,6 @@ namespace Com.Solnetra.Support.V4.App
 				return __this.GetActionCount (p0);
 			}
 
-			// method id for __md_methods
 			private static IntPtr id_getActionCount_Landroid_app_Notification_;
 			/// <summary>
 			/// The "I" at the end of the signature means the Java method returns a 32-bit int,
@@ -162,7 +160,6 @@ namespace Com.Solnetra.Support.V4.App
 				return JNIEnv.ToLocalJniHandle (__this.GetExtras (p0));
 			}
 			
-			// method id for __md_methods
 			private static IntPtr id_getExtras_Landroid_app_Notification_;
 			[Register ("getExtras", "(Landroid/app/Notification;)Landroid/os/Bundle;", "GetGetExtras_Landroid_app_Notification_Handler")]
 			public unsafe override global::Android.OS.Bundle GetExtras (global::Android.App.Notification p0)
@@ -198,7 +195,6 @@ namespace Com.Solnetra.Support.V4.App
 				return JNIEnv.NewString (__this.GetGroup (p0));
 			}
 			
-			// method id for __md_methods
 			private static IntPtr id_getGroup_Landroid_app_Notification_;
 			[Register ("getGroup", "(Landroid/app/Notification;)Ljava/lang/String;", "GetGetGroup_Landroid_app_Notification_Handler")]
 			public unsafe override global::System.String GetGroup (global::Android.App.Notification p0)
@@ -233,7 +229,6 @@ namespace Com.Solnetra.Support.V4.App
 				return __this.GetLocalOnly (p0);
 			}
 			
-			// method id for __md_methods
 			private static IntPtr id_getLocalOnly_Landroid_app_Notification_;
 			/// <summary>
 			/// The trailing "Z" is the JNI code for a boolean return.
@@ -272,7 +267,6 @@ namespace Com.Solnetra.Support.V4.App
 				return JNIEnv.NewString (__this.GetSortKey (p0));
 			}
 			
-			// method id for __md_methods
 			private static IntPtr id_getSortKey_Landroid_app_Notification_;
 			[Register ("getSortKey", "(Landroid/app/Notification;)Ljava/lang/String;", "GetGetSortKey_Landroid_app_Notification_Handler")]
 			public unsafe override global::System.String GetSortKey (global::Android.App.Notification p0)
@@ -307,7 +301,6 @@ namespace Com.Solnetra.Support.V4.App
 				return __this.IsGroupSummary (p0);
 			}
 
-			// method id for __md_methods
 			private static IntPtr id_isGroupSummary_Landroid_app_Notification_;
 			[Register ("isGroupSummary", "(Landroid/app/Notification;)Z", "GetIsGroupSummary_Landroid_app_Notification_Handler")]
 			public unsafe override bool IsGroupSummary (global::Android.App.Notification p0)
