@@ -5,60 +5,9 @@ namespace Com.Solnetra.Support.V4.App
 {
 	public partial class NotificationCompat
 	{
-		public partial class NotificationCompatImplJellybean
-		{
-			/// <summary>
-			/// This is the entry point Java calls when a Java-side override is bound to managed
-			/// code. The incoming handles are borrowed from the JNI caller, so they are wrapped
-			/// with DoNotTransfer and never released here.
-			/// </summary>
-			static IntPtr n_GetSortKey_Landroid_app_Notification_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-			{
-				Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplJellybean __this = global::Java.Lang.Object.GetObject<Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplJellybean> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
-				// NewString creates a new local reference that is handed back to Java as the
-				// return value. This method does not free it.
-				IntPtr __ret = JNIEnv.NewString (__this.GetSortKey (p0));
-				return __ret;
-			}
-			
-			/// <summary>
-			/// The Java name and JNI signature must match the Java method exactly, or registration
-			/// fails. The signature reads as: takes a Notification, returns a String. The third
-			/// argument names the static method that supplies the native callback.
-			/// </summary>
-			[Register ("getSortKey", "(Landroid/app/Notification;)Ljava/lang/String;", "GetGetSortKey_Landroid_app_Notification_Handler")]
-			public unsafe override global::System.String GetSortKey (global::Android.App.Notification p0)
-			{
-				// The method id is looked up lazily and cached. A zero id means it has not been
-				// resolved yet. Concurrent first calls may both look it up, which yields the same
-				// id.
-				if (id_getSortKey_Landroid_app_Notification_ == IntPtr.Zero)
-					id_getSortKey_Landroid_app_Notification_ = JNIEnv.GetMethodID (class_ref, "getSortKey", "(Landroid/app/Notification;)Ljava/lang/String;");
-				try {
-					// One JValue slot matches the single Notification parameter in the signature.
-					// The stack buffer lives only for the duration of the call.
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (p0);
-					String __ret;
-					// When the runtime type is exactly this binding class, a normal virtual call
-					// is enough. A managed subclass instead takes the nonvirtual path, pinned to
-					// ThresholdClass. A virtual call there would dispatch back into the managed
-					// override through Java and recurse.
-					if (GetType () == ThresholdType)
-						__ret = JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getSortKey_Landroid_app_Notification_, __args), JniHandleOwnership.TransferLocalRef);
-					else
-						__ret = JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSortKey", "(Landroid/app/Notification;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
-					return __ret;
-				} finally {
-				}
-			}
-			
-		}
- 
 		/// <summary>
-		/// This is the KitKat variant. It overrides every Jellybean operation and adds build,
-		/// extras and action count. Each method forwards to the same-named method on its Java
+		/// This is the KitKat variant. It overrides every Jellybean operation, build, extras and
+		/// action count included. Each method forwards to the same-named method on its Java
 		/// counterpart.
 		/// </summary>
 		public class NotificationCompatImplKitKat : NotificationCompatImplJellybean
@@ -119,11 +68,9 @@ namespace Com.Solnetra.Support.V4.App
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder p0 = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// ToLocalJniHandle gives Java its own local reference to the returned
 				// Notification, which keeps it independent of the managed wrapper's lifetime.
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Build (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.Build (p0));
 			}
 			
-			// method id for __md_methods
 			private static IntPtr id_build_Lcom_solnetra_support_v4_app_NotificationCompat_Builder_;
 			/// <summary>
 			/// The signature means: takes the Java NotificationCompat$Builder, returns a
@@ -170,11 +117,9 @@ namespace Com.Solnetra.Support.V4.App
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// The result is a primitive int, so it is returned by value with no handle to
 				// manage.
-				int __ret = __this.GetActionCount (p0);
-				return __ret;
+				return __this.GetActionCount (p0);
 			}
 
-			// method id for __md_methods
 			private static IntPtr id_getActionCount_Landroid_app_Notification_;
 			/// <summary>
 			/// The "I" at the end of the signature means the Java method returns a 32-bit int,
@@ -212,11 +157,9 @@ namespace Com.Solnetra.Support.V4.App
 				Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplKitKat __this = global::Java.Lang.Object.GetObject<Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplKitKat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// A null Bundle converts to a zero handle, which Java sees as null.
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetExtras (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.GetExtras (p0));
 			}
 			
-			// method id for __md_methods
 			private static IntPtr id_getExtras_Landroid_app_Notification_;
 			[Register ("getExtras", "(Landroid/app/Notification;)Landroid/os/Bundle;", "GetGetExtras_Landroid_app_Notification_Handler")]
 			public unsafe override global::Android.OS.Bundle GetExtras (global::Android.App.Notification p0)
@@ -249,11 +192,9 @@ namespace Com.Solnetra.Support.V4.App
 				Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplKitKat __this = global::Java.Lang.Object.GetObject<Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplKitKat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// The group string is passed back to Java as a new local reference.
-				IntPtr __ret = JNIEnv.NewString (__this.GetGroup (p0));
-				return __ret;
+				return JNIEnv.NewString (__this.GetGroup (p0));
 			}
 			
-			// method id for __md_methods
 			private static IntPtr id_getGroup_Landroid_app_Notification_;
 			[Register ("getGroup", "(Landroid/app/Notification;)Ljava/lang/String;", "GetGetGroup_Landroid_app_Notification_Handler")]
 			public unsafe override global::System.String GetGroup (global::Android.App.Notification p0)
@@ -285,11 +226,9 @@ namespace Com.Solnetra.Support.V4.App
 			{
 				Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplKitKat __this = global::Java.Lang.Object.GetObject<Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplKitKat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
-				bool __ret = __this.GetLocalOnly (p0);
-				return __ret;
+				return __this.GetLocalOnly (p0);
 			}
 			
-			// method id for __md_methods
 			private static IntPtr id_getLocalOnly_Landroid_app_Notification_;
 			/// <summary>
 			/// The trailing "Z" is the JNI code for a boolean return.
@@ -325,11 +264,9 @@ namespace Com.Solnetra.Support.V4.App
 				Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplKitKat __this = global::Java.Lang.Object.GetObject<Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplKitKat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// This mirrors the Jellybean sort-key callback but wraps this as the KitKat type.
-				IntPtr __ret = JNIEnv.NewString (__this.GetSortKey (p0));
-				return __ret;
+				return JNIEnv.NewString (__this.GetSortKey (p0));
 			}
 			
-			// method id for __md_methods
 			private static IntPtr id_getSortKey_Landroid_app_Notification_;
 			[Register ("getSortKey", "(Landroid/app/Notification;)Ljava/lang/String;", "GetGetSortKey_Landroid_app_Notification_Handler")]
 			public unsafe override global::System.String GetSortKey (global::Android.App.Notification p0)
@@ -361,11 +298,9 @@ namespace Com.Solnetra.Support.V4.App
 			{
 				Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplKitKat __this = global::Java.Lang.Object.GetObject<Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplKitKat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
-				bool __ret = __this.IsGroupSummary (p0);
-				return __ret;
+				return __this.IsGroupSummary (p0);
 			}
 
-			// method id for __md_methods
 			private static IntPtr id_isGroupSummary_Landroid_app_Notification_;
 			[Register ("isGroupSummary", "(Landroid/app/Notification;)Z", "GetIsGroupSummary_Landroid_app_Notification_Handler")]
 			public unsafe override bool IsGroupSummary (global::Android.App.Notification p0)
@@ -385,202 +320,6 @@ namespace Com.Solnetra.Support.V4.App
 				}
 			}
 			
-		}
- 
-		public partial class NotificationCompatImplJellybean
-		{
-			/// <summary>
-			/// This is the Jellybean counterpart of the KitKat handler. Each class caches its own
-			/// delegate.
-			/// </summary>
-			static Delegate GetIsGroupSummary_Landroid_app_Notification_Handler ()
-			{
-				if (cb_isGroupSummary_Landroid_app_Notification_ == null)
-					cb_isGroupSummary_Landroid_app_Notification_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, bool>) n_IsGroupSummary_Landroid_app_Notification_);
-				return cb_isGroupSummary_Landroid_app_Notification_;
-			}
-			
-			/// <summary>
-			/// Both handles are borrowed from the JNI frame, so the wrappers are created with
-			/// DoNotTransfer.
-			/// </summary>
-			static bool n_IsGroupSummary_Landroid_app_Notification_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-			{
-				Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplJellybean __this = global::Java.Lang.Object.GetObject<Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplJellybean> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
-				bool __ret = __this.IsGroupSummary (p0);
-				return __ret;
-			}
-			
-			/// <summary>
-			/// The registration string must stay identical to the KitKat one so the same Java
-			/// method binds in both classes.
-			/// </summary>
-			[Register ("isGroupSummary", "(Landroid/app/Notification;)Z", "GetIsGroupSummary_Landroid_app_Notification_Handler")]
-			public unsafe override bool IsGroupSummary (global::Android.App.Notification p0)
-			{
-				if (id_isGroupSummary_Landroid_app_Notification_ == IntPtr.Zero)
-					id_isGroupSummary_Landroid_app_Notification_ = JNIEnv.GetMethodID (class_ref, "isGroupSummary", "(Landroid/app/Notification;)Z");
-				try {
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (p0);
-					bool __ret;
-					// A managed subclass calls the Java isGroupSummary nonvirtually on
-					// ThresholdClass, so its own override is not dispatched back into from Java.
-					if (GetType () == ThresholdType)
-						__ret = JNIEnv.CallBooleanMethod  (Handle, id_isGroupSummary_Landroid_app_Notification_, __args);
-					else
-						__ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isGroupSummary", "(Landroid/app/Notification;)Z"), __args);
-					return __ret;
-				} finally {
-				}
-			}
-			
-		}
-
-		public partial class NotificationCompatImplApi20 : NotificationCompatImplKitKat
-		{
-			internal static IntPtr java_class_handle;
-			/// <summary>
-			/// The "new" hides the inherited class_ref, so method ids here are looked up on the
-			/// Api20 Java class. The handle is looked up once and cached in java_class_handle.
-			/// </summary>
-			internal new static IntPtr class_ref {
-				get {
-					return JNIEnv.FindClass ("com/solnetra/support/v4/app/NotificationCompat$NotificationCompatImplApi20", ref java_class_handle);
-				}
-			}
-			
-			/// <summary>
-			/// Nonvirtual calls from managed subclasses must land on the Api20 Java methods, so
-			/// this returns this class's own reference.
-			/// </summary>
-			protected override IntPtr ThresholdClass {
-				get { return class_ref; }
-			}
-
-			/// <summary>
-			/// This must be exactly this type, or the virtual/nonvirtual choice in each method
-			/// picks the wrong path.
-			/// </summary>
-			protected override global::System.Type ThresholdType {
-				get { return typeof (NotificationCompatImplApi20); }
-			}
-
-			/// <summary>
-			/// The runtime wraps existing Java Api20 instances through this constructor. The
-			/// transfer value controls handle ownership.
-			/// </summary>
-			protected NotificationCompatImplApi20 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-			{
-			}	
-			private static Delegate cb_build_Lcom_solnetra_support_v4_app_NotificationCompat_Builder_;
-			
-			/// <summary>
-			/// The Api20 build handler caches its delegate separately from KitKat's, because the
-			/// static fields are per class.
-			/// </summary>
-			static Delegate GetBuild_Lcom_solnetra_support_v4_app_NotificationCompat_Builder_Handler ()
-			{
-				if (cb_build_Lcom_solnetra_support_v4_app_NotificationCompat_Builder_ == null)
-					cb_build_Lcom_solnetra_support_v4_app_NotificationCompat_Builder_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Build_Lcom_solnetra_support_v4_app_NotificationCompat_Builder_);
-				return cb_build_Lcom_solnetra_support_v4_app_NotificationCompat_Builder_;
-			}
-			
-			static IntPtr n_Build_Lcom_solnetra_support_v4_app_NotificationCompat_Builder_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-			{
-				Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplApi20 __this = global::Java.Lang.Object.GetObject<Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplApi20> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder p0 = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Build (p0));
-				return __ret;
-			}
-			
-			// method id for __md_methods
-			private static IntPtr id_build_Lcom_solnetra_support_v4_app_NotificationCompat_Builder_;
-			/// <summary>
-			/// Build registers against the Api20 Java class through class_ref, so the id is
-			/// resolved on that class.
-			/// </summary>
-			[Register ("build", "(Lcom/solnetra/support/v4/app/NotificationCompat$Builder;)Landroid/app/Notification;", "GetBuild_Lcom_solnetra_support_v4_app_NotificationCompat_Builder_Handler")]
-			public unsafe override global::Android.App.Notification Build (global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder p0)
-			{
-				if (id_build_Lcom_solnetra_support_v4_app_NotificationCompat_Builder_ == IntPtr.Zero)
-					id_build_Lcom_solnetra_support_v4_app_NotificationCompat_Builder_ = JNIEnv.GetMethodID (class_ref, "build", "(Lcom/solnetra/support/v4/app/NotificationCompat$Builder;)Landroid/app/Notification;");
-				try {
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (p0);
-					global::Android.App.Notification __ret;
-					if (GetType () == ThresholdType)
-						__ret = global::Java.Lang.Object.GetObject<Android.App.Notification> (JNIEnv.CallObjectMethod  (Handle, id_build_Lcom_solnetra_support_v4_app_NotificationCompat_Builder_, __args), JniHandleOwnership.TransferLocalRef);
-					else
-						__ret = global::Java.Lang.Object.GetObject<Android.App.Notification> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "(Lcom/solnetra/support/v4/app/NotificationCompat$Builder;)Landroid/app/Notification;"), __args), JniHandleOwnership.TransferLocalRef);
-					return __ret;
-				} finally {
-				}
-			}
-			private static Delegate cb_getGroup_Landroid_app_Notification_;
-			
-			static Delegate GetGetGroup_Landroid_app_Notification_Handler ()
-			{
-				if (cb_getGroup_Landroid_app_Notification_ == null)
-					cb_getGroup_Landroid_app_Notification_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_GetGroup_Landroid_app_Notification_);
-				return cb_getGroup_Landroid_app_Notification_;
-			}
-			
-			/// <summary>
-			/// The managed GetGroup result is returned to Java as a new string local reference.
-			/// </summary>
-			static IntPtr n_GetGroup_Landroid_app_Notification_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-			{
-				Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplApi20 __this = global::Java.Lang.Object.GetObject<Com.Solnetra.Support.V4.App.NotificationCompat.NotificationCompatImplApi20> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Android.App.Notification p0 = global::Java.Lang.Object.GetObject<global::Android.App.Notification> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.NewString (__this.GetGroup (p0));
-				return __ret;
-			}
-			
-			// method id for __md_methods
-			private static IntPtr id_getGroup_Landroid_app_Notification_;
-			[Register ("getGroup", "(Landroid/app/Notification;)Ljava/lang/String;", "GetGetGroup_Landroid_app_Notification_Handler")]
-			public unsafe override global::System.String GetGroup (global::Android.App.Notification p0)
-			{
-				if (id_getGroup_Landroid_app_Notification_ == IntPtr.Zero)
-					id_getGroup_Landroid_app_Notification_ = JNIEnv.GetMethodID (class_ref, "getGroup", "(Landroid/app/Notification;)Ljava/lang/String;");
-				try {
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (p0);
-					String __ret;
-					if (GetType () == ThresholdType)
-						__ret = JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getGroup_Landroid_app_Notification_, __args), JniHandleOwnership.TransferLocalRef);
-					else
-						__ret = JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getGroup", "(Landroid/app/Notification;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
-					return __ret;
-				} finally {
-				}
-			}
-			private static Delegate cb_getLocalOnly_Landroid_app_Notification_;
-			
-			/// <summary>
-			/// The delegate is created lazily and cached, like the other handlers.
-			/// </summary>
-			static Delegate GetGetLocalOnly_Landroid_app_Notification_Handler ()
-			{
-				if (cb_getLocalOnly_Landroid_app_Notification_ == null)
-					cb_getLocalOnly_Landroid_app_Notification_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, bool>) n_GetLocalOnly_Landroid_app_Notification_);
-				return cb_getLocalOnly_Landroid_app_Notification_;
-			}
-
-			// method id for __md_methods
-			private static IntPtr id_getLocalOnly_Landroid_app_Notification_;
-			/// <summary>
-			/// This delegate and method id are cached per class, alongside the ones for
-			/// isGroupSummary.
-			/// </summary>
-			private static Delegate cb_getSortKey_Landroid_app_Notification_;
-			// method id for __md_methods
-			private static IntPtr id_getSortKey_Landroid_app_Notification_;
-			private static Delegate cb_isGroupSummary_Landroid_app_Notification_;
-			// method id for __md_methods
-			private static IntPtr id_isGroupSummary_Landroid_app_Notification_;
 		}
 	}
 }

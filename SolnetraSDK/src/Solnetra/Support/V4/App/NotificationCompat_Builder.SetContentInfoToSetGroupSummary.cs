@@ -23,20 +23,20 @@ namespace Com.Solnetra.Support.V4.App {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_p0);
-					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __rm;
+					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret;
 					// The type check keeps managed overrides from running twice. If this object is
 					// exactly the bound type, a normal virtual JNI call is made. If it is a
 					// managed subclass, the Java implementation on ThresholdClass is called
 					// non-virtually. A virtual call there would dispatch back into the managed
 					// override, which would call this base again and recurse without end.
-					if (((object) this).GetType () == ThresholdType)
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setContentInfo_Ljava_lang_CharSequence_, __args), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setContentInfo_Ljava_lang_CharSequence_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentInfo", "(Ljava/lang/CharSequence;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentInfo", "(Ljava/lang/CharSequence;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 					// TransferLocalRef hands the returned local reference to the wrapper, so it
 					// must not be deleted here as well. The Java builder returns itself for
 					// chaining, so the result usually wraps the same Java object as this.
-					return __rm;
+					return __ret;
 				} finally {
 					// This must run after the call and only once. The handle is not used after
 					// this point.
@@ -53,7 +53,7 @@ namespace Com.Solnetra.Support.V4.App {
 			public global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder SetContentInfo (string p0)
 			{
 				global::Java.Lang.String jls_p0 = p0 == null ? null : new global::Java.Lang.String (p0);
-				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __result = this.SetContentInfo ((global::Java.Lang.ICharSequence) jls_p0);
+				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __result = this.SetContentInfo (jls_p0);
 				if (jls_p0 != null) jls_p0.Dispose ();
 				return __result;
 			}
@@ -83,8 +83,7 @@ namespace Com.Solnetra.Support.V4.App {
 				// The virtual call runs the managed override if there is one. The result goes back
 				// as a new local reference, which the JNI frame frees once this native method
 				// returns.
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetContentInfo (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetContentInfo (p0));
 			}
 #pragma warning restore 0169
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setContentIntent' and count(parameter)=1 and parameter[1][@type='android.app.PendingIntent']]"
@@ -101,14 +100,14 @@ namespace Com.Solnetra.Support.V4.App {
 					// local reference is created. That is why the finally block has nothing to
 					// release.
 					__args [0] = new JValue (p0);
-					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __rm;
+					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret;
 					// A managed subclass gets a non-virtual call to the Java method here, so Java
 					// dispatch does not re-enter the override.
-					if (((object) this).GetType () == ThresholdType)
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setContentIntent_Landroid_app_PendingIntent_, __args), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setContentIntent_Landroid_app_PendingIntent_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentIntent", "(Landroid/app/PendingIntent;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
-					return __rm;
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentIntent", "(Landroid/app/PendingIntent;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return __ret;
 				} finally {
 				}
 			}
@@ -133,8 +132,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.PendingIntent p0 = global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetContentIntent (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetContentIntent (p0));
 			}
 #pragma warning restore 0169
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setContentText' and count(parameter)=1 and parameter[1][@type='java.lang.CharSequence']]"
@@ -149,14 +147,14 @@ namespace Com.Solnetra.Support.V4.App {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_p0);
-					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __rm;
+					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret;
 					// Exact-type instances use the cached virtual method ID. Subclasses bypass
 					// Java dispatch to avoid recursing into their own override.
-					if (((object) this).GetType () == ThresholdType)
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setContentText_Ljava_lang_CharSequence_, __args), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setContentText_Ljava_lang_CharSequence_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentText", "(Ljava/lang/CharSequence;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
-					return __rm;
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentText", "(Ljava/lang/CharSequence;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return __ret;
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
@@ -169,7 +167,7 @@ namespace Com.Solnetra.Support.V4.App {
 			public global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder SetContentText (string p0)
 			{
 				global::Java.Lang.String jls_p0 = p0 == null ? null : new global::Java.Lang.String (p0);
-				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __result = this.SetContentText ((global::Java.Lang.ICharSequence) jls_p0);
+				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __result = this.SetContentText (jls_p0);
 				if (jls_p0 != null) jls_p0.Dispose ();
 				return __result;
 			}
@@ -189,8 +187,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Java.Lang.ICharSequence p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetContentText (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetContentText (p0));
 			}
 #pragma warning restore 0169
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setContentTitle' and count(parameter)=1 and parameter[1][@type='java.lang.CharSequence']]"
@@ -204,14 +201,14 @@ namespace Com.Solnetra.Support.V4.App {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_p0);
-					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __rm;
+					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret;
 					// The same threshold rule applies as for the other setters: a virtual call for
 					// the exact type, a non-virtual call for subclasses.
-					if (((object) this).GetType () == ThresholdType)
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setContentTitle_Ljava_lang_CharSequence_, __args), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setContentTitle_Ljava_lang_CharSequence_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentTitle", "(Ljava/lang/CharSequence;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
-					return __rm;
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentTitle", "(Ljava/lang/CharSequence;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return __ret;
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
@@ -223,7 +220,7 @@ namespace Com.Solnetra.Support.V4.App {
 			public global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder SetContentTitle (string p0)
 			{
 				global::Java.Lang.String jls_p0 = p0 == null ? null : new global::Java.Lang.String (p0);
-				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __result = this.SetContentTitle ((global::Java.Lang.ICharSequence) jls_p0);
+				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __result = this.SetContentTitle (jls_p0);
 				if (jls_p0 != null) jls_p0.Dispose ();
 				return __result;
 			}
@@ -243,8 +240,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Java.Lang.ICharSequence p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetContentTitle (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetContentTitle (p0));
 			}
 #pragma warning restore 0169
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setDefaults' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -263,7 +259,7 @@ namespace Com.Solnetra.Support.V4.App {
 					// This returns directly from each branch. Each branch still wraps the result
 					// with TransferLocalRef, so the returned local reference is owned by the
 					// wrapper.
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setDefaults_I, __args), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDefaults", "(I)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
@@ -303,14 +299,14 @@ namespace Com.Solnetra.Support.V4.App {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (p0);
-					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __rm;
+					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret;
 					// Subclass instances take the non-virtual path so the Java setDeleteIntent
 					// body runs and Java does not call back into the override.
-					if (((object) this).GetType () == ThresholdType)
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setDeleteIntent_Landroid_app_PendingIntent_, __args), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setDeleteIntent_Landroid_app_PendingIntent_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDeleteIntent", "(Landroid/app/PendingIntent;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
-					return __rm;
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDeleteIntent", "(Landroid/app/PendingIntent;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return __ret;
 				} finally {
 				}
 			}
@@ -330,8 +326,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.PendingIntent p0 = global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetDeleteIntent (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetDeleteIntent (p0));
 			}
 #pragma warning restore 0169
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setExtras' and count(parameter)=1 and parameter[1][@type='android.os.Bundle']]"
@@ -345,12 +340,12 @@ namespace Com.Solnetra.Support.V4.App {
 					JValue* __args = stackalloc JValue [1];
 					// The Bundle goes across as its existing handle, with no new local reference.
 					__args [0] = new JValue (p0);
-					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __rm;
-					if (((object) this).GetType () == ThresholdType)
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setExtras_Landroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
+					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret;
+					if (GetType () == ThresholdType)
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setExtras_Landroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExtras", "(Landroid/os/Bundle;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
-					return __rm;
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExtras", "(Landroid/os/Bundle;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return __ret;
 				} finally {
 				}
 			}
@@ -370,8 +365,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.OS.Bundle p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetExtras (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetExtras (p0));
 			}
 #pragma warning restore 0169
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setFullScreenIntent' and count(parameter)=2 and parameter[1][@type='android.app.PendingIntent'] and parameter[2][@type='boolean']]"
@@ -388,12 +382,12 @@ namespace Com.Solnetra.Support.V4.App {
 					JValue* __args = stackalloc JValue [2];
 					__args [0] = new JValue (p0);
 					__args [1] = new JValue (p1);
-					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __rm;
-					if (((object) this).GetType () == ThresholdType)
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setFullScreenIntent_Landroid_app_PendingIntent_Z, __args), JniHandleOwnership.TransferLocalRef);
+					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret;
+					if (GetType () == ThresholdType)
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setFullScreenIntent_Landroid_app_PendingIntent_Z, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFullScreenIntent", "(Landroid/app/PendingIntent;Z)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
-					return __rm;
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFullScreenIntent", "(Landroid/app/PendingIntent;Z)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return __ret;
 				} finally {
 				}
 			}
@@ -415,8 +409,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.App.PendingIntent p0 = global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetFullScreenIntent (p0, p1));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetFullScreenIntent (p0, p1));
 			}
 #pragma warning restore 0169
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setGroup' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -432,14 +425,14 @@ namespace Com.Solnetra.Support.V4.App {
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_p0);
-					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __rm;
+					global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret;
 					// Subclasses call the Java setGroup non-virtually so their override is not
 					// entered again.
-					if (((object) this).GetType () == ThresholdType)
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setGroup_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setGroup_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__rm = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGroup", "(Ljava/lang/String;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
-					return __rm;
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGroup", "(Ljava/lang/String;)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return __ret;
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
@@ -461,8 +454,7 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetGroup (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetGroup (p0));
 			}
 #pragma warning restore 0169
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setGroupSummary' and count(parameter)=1 and parameter[1][@type='boolean']]"
@@ -477,7 +469,7 @@ namespace Com.Solnetra.Support.V4.App {
 					__args [0] = new JValue (p0);
 					// The boolean needs no cleanup. Each branch returns the wrapped builder
 					// directly.
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setGroupSummary_Z, __args), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGroupSummary", "(Z)Lcom/solnetra/support/v4/app/NotificationCompat$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
@@ -501,33 +493,6 @@ namespace Com.Solnetra.Support.V4.App {
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.SetGroupSummary (p0));
-			}
-#pragma warning restore 0169
-
-#pragma warning disable 0169
-			/// <summary>
-			/// This handler is found by name through registration metadata for setLargeIcon. The
-			/// static field keeps its delegate alive while Java holds it.
-			/// </summary>
-			static Delegate GetSetLargeIcon_Landroid_graphics_Bitmap_Handler ()
-			{
-				if (cb_setLargeIcon_Landroid_graphics_Bitmap_ == null)
-					cb_setLargeIcon_Landroid_graphics_Bitmap_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_SetLargeIcon_Landroid_graphics_Bitmap_);
-				return cb_setLargeIcon_Landroid_graphics_Bitmap_;
-			}
-
-			/// <summary>
-			/// Java calls this for a managed subclass's setLargeIcon. The Bitmap is wrapped without
-			/// taking ownership of the incoming reference.
-			/// </summary>
-			static IntPtr n_SetLargeIcon_Landroid_graphics_Bitmap_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-			{
-				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Android.Graphics.Bitmap p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_p0, JniHandleOwnership.DoNotTransfer);
-				// The virtual call lets a managed override run. The result is returned as a local
-				// reference that the JNI frame frees when this method returns.
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetLargeIcon (p0));
-				return __ret;
 			}
 #pragma warning restore 0169
 		}

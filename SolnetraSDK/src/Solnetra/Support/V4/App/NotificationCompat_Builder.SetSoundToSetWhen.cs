@@ -8,30 +8,25 @@ namespace Com.Solnetra.Support.V4.App
 	public partial class NotificationCompat : global::Java.Lang.Object {
 		public partial class Builder : global::Java.Lang.Object {
 
-			/// <summary>
-			/// The lookup caches the resolved class in the handle field passed by reference, so the
-			/// class is searched for only while that field is still zero.
-			/// </summary>
-			internal new static IntPtr class_ref {
-				get {
-					return JNIEnv.FindClass ("com/solnetra/support/v4/app/NotificationCompat$Builder", ref java_class_handle);
-				}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat$Builder']/method[@name='setSound' and count(parameter)=1 and parameter[1][@type='android.net.Uri']]"
+			static Delegate GetSetSound_Landroid_net_Uri_Handler ()
+			{
+				// The delegate for setSound is cached on first use.
+				if (cb_setSound_Landroid_net_Uri_ == null)
+					cb_setSound_Landroid_net_Uri_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_SetSound_Landroid_net_Uri_);
+				return cb_setSound_Landroid_net_Uri_;
 			}
 
 			/// <summary>
-			/// The JNI class that the virtual-versus-nonvirtual test in each setter compares
-			/// against. Only an exact Builder instance uses ordinary virtual dispatch.
+			/// Both this object and the Uri arrive as references borrowed from the JNI frame.
 			/// </summary>
-			protected override IntPtr ThresholdClass {
-				get { return class_ref; }
-			}
-
-			/// <summary>
-			/// Each setter compares GetType() with this type. Any managed subclass fails the test
-			/// and takes the nonvirtual path.
-			/// </summary>
-			protected override global::System.Type ThresholdType {
-				get { return typeof (Builder); }
+			static IntPtr n_SetSound_Landroid_net_Uri_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				// The Uri is wrapped without taking ownership of the caller's reference.
+				global::Android.Net.Uri p0 = global::Java.Lang.Object.GetObject<global::Android.Net.Uri> (native_p0, JniHandleOwnership.DoNotTransfer);
+				// The returned builder is handed back to Java as a new local reference.
+				return JNIEnv.ToLocalJniHandle (__this.SetSound (p0));
 			}
 
 			static IntPtr id_setSound_Landroid_net_Uri_;
@@ -96,8 +91,7 @@ namespace Com.Solnetra.Support.V4.App
 				global::Android.Net.Uri p0 = global::Java.Lang.Object.GetObject<global::Android.Net.Uri> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// The result is returned as a new local reference, because Java takes ownership of
 				// a returned reference.
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetSound (p0, p1));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetSound (p0, p1));
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setSound' and count(parameter)=2 and parameter[1][@type='android.net.Uri'] and parameter[2][@type='int']]"
@@ -145,8 +139,7 @@ namespace Com.Solnetra.Support.V4.App
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Style p0 = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Style> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetStyle (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetStyle (p0));
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setStyle' and count(parameter)=1 and parameter[1][@type='com.solnetra.support.v4.app.NotificationCompat.Style']]"
@@ -188,8 +181,7 @@ namespace Com.Solnetra.Support.V4.App
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Java.Lang.ICharSequence p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetSubText (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetSubText (p0));
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setSubText' and count(parameter)=1 and parameter[1][@type='java.lang.CharSequence']]"
@@ -223,7 +215,7 @@ namespace Com.Solnetra.Support.V4.App
 				// A null string stays null instead of being wrapped, so Java receives null rather
 				// than an empty string.
 				global::Java.Lang.String java_p0 = p0 == null ? null : new global::Java.Lang.String (p0);
-				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret = SetSubText ((global::Java.Lang.ICharSequence) java_p0);
+				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret = SetSubText (java_p0);
 				// The temporary Java string is disposed once the call returns. The Java side still
 				// holds any reference it kept.
 				if (java_p0 != null) java_p0.Dispose ();
@@ -247,8 +239,7 @@ namespace Com.Solnetra.Support.V4.App
 			{
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Java.Lang.ICharSequence p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetTicker (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetTicker (p0));
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setTicker' and count(parameter)=1 and parameter[1][@type='java.lang.CharSequence']]"
@@ -280,7 +271,7 @@ namespace Com.Solnetra.Support.V4.App
 				// This is the same null handling as SetSubText(string): null is passed through as
 				// null.
 				global::Java.Lang.String java_p0 = p0 == null ? null : new global::Java.Lang.String (p0);
-				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret = SetTicker ((global::Java.Lang.ICharSequence) java_p0);
+				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret = SetTicker (java_p0);
 				if (java_p0 != null) java_p0.Dispose ();
 				return __ret;
 			}
@@ -304,8 +295,7 @@ namespace Com.Solnetra.Support.V4.App
 				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Java.Lang.ICharSequence p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p0, JniHandleOwnership.DoNotTransfer);
 				global::Android.Widget.RemoteViews p1 = global::Java.Lang.Object.GetObject<global::Android.Widget.RemoteViews> (native_p1, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetTicker (p0, p1));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetTicker (p0, p1));
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.Builder']/method[@name='setTicker' and count(parameter)=2 and parameter[1][@type='java.lang.CharSequence'] and parameter[2][@type='android.widget.RemoteViews']]"
@@ -339,7 +329,7 @@ namespace Com.Solnetra.Support.V4.App
 				// Only the string is wrapped and disposed here. The RemoteViews belongs to the
 				// caller.
 				global::Java.Lang.String java_p0 = p0 == null ? null : new global::Java.Lang.String (p0);
-				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret = SetTicker ((global::Java.Lang.ICharSequence) java_p0, p1);
+				global::Com.Solnetra.Support.V4.App.NotificationCompat.Builder __ret = SetTicker (java_p0, p1);
 				if (java_p0 != null) java_p0.Dispose ();
 				return __ret;
 			}
@@ -513,86 +503,6 @@ namespace Com.Solnetra.Support.V4.App
 				} finally {
 				}
 			}
-		}
-
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.CarExtender']"
-		[global::Android.Runtime.RegisterAttribute ("com/solnetra/support/v4/app/NotificationCompat$CarExtender", DoNotGenerateAcw=true)]
-		public sealed partial class CarExtender : global::Java.Lang.Object, global::Com.Solnetra.Support.V4.App.NotificationCompat.IExtender {
-
-
-			/// <summary>
-			/// This field holds the cached JNI class for CarExtender. It is kept separate from the
-			/// base class's field.
-			/// </summary>
-			internal new static IntPtr java_class_handle;
-			internal new static IntPtr class_ref {
-				get {
-					return JNIEnv.FindClass ("com/solnetra/support/v4/app/NotificationCompat$CarExtender", ref java_class_handle);
-				}
-			}
-
-			protected override IntPtr ThresholdClass {
-				get { return class_ref; }
-			}
-
-			protected override global::System.Type ThresholdType {
-				get { return typeof (CarExtender); }
-			}
-
-			/// <summary>
-			/// Used when an existing Java CarExtender is wrapped. The transfer argument decides
-			/// whether the wrapper takes ownership of the reference.
-			/// </summary>
-			internal CarExtender (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-			{
-			}
-			static IntPtr id_ctor;
-
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.solnetra.support.v4.app']/class[@name='NotificationCompat.CarExtender']/constructor[@name='NotificationCompat.CarExtender' and count(parameter)=0]"
-			[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-			public CarExtender () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-			{
-				// A handle already exists when the object is being created on behalf of an
-				// existing Java instance. In that case no new Java object is made.
-				if (Handle != IntPtr.Zero)
-					return;
-
-				try {
-
-					if (GetType () != typeof (CarExtender)) {
-						SetHandle (
-								global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "()V", new JValue [0]),
-								JniHandleOwnership.TransferLocalRef);
-						global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V", new JValue [0]);
-						return;
-					}
-
-					// The constructor ID is resolved once and then reused for later instances.
-					if (id_ctor == IntPtr.Zero)
-						id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
-					// StartCreateInstance allocates the Java object, and the local reference it
-					// returns is given to this wrapper.
-					SetHandle (
-							global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor), 
-							JniHandleOwnership.TransferLocalRef);
-					// FinishCreateInstance runs the Java no-argument constructor on the object
-					// that was just allocated.
-					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
-				} finally {
-				}
-			}
-
-			static IntPtr id_ctor_Landroid_app_Notification_;
-
-			static IntPtr id_getColor;
-
-			static IntPtr id_getLargeIcon;
-
-			static IntPtr id_extend_Lcom_solnetra_support_v4_app_NotificationCompat_Builder_;
-
-			static IntPtr id_setColor_I;
-
-			static IntPtr id_setLargeIcon_Landroid_graphics_Bitmap_;
 		}
 
 	}
